@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Builds every project of Enterprise; with "test" also runs the xunit tests under mono and Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build Enterprise.sln -c Debug -nologo -v quiet
+if [ "${1:-}" = "test" ]; then
+	runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+	xvfb-run -a mono "$runner" tests/Enterprise.Tests/bin/Debug/Enterprise.Tests.dll -parallel none
+fi
