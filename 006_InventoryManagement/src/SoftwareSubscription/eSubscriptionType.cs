@@ -1,0 +1,9 @@
+namespace SoftwareSubscription
+{
+	public enum eSubscriptionType
+	{
+		None,
+		Trial,
+		Full
+	}
+}
