@@ -26,9 +26,11 @@ namespace ApplicationIntegration.DataConnections
                         PsuedoName = DBPsuedoNames.MixLogicPseudoName;
                         break;
                     case DBPsuedoNames.DatabaseName.SupplyLogic:
+                    case DBPsuedoNames.DatabaseName.PrimaryDatabase:
                         PsuedoName = DBPsuedoNames.SupplyLogicPseudoName;
                         break;
                     case DBPsuedoNames.DatabaseName.UserData:
+                    case DBPsuedoNames.DatabaseName.CurrentUserDatabase:
                         PsuedoName = DBPsuedoNames.UserDataPseudoName;
                         break;
                 }

@@ -14,7 +14,9 @@ namespace ApplicationIntegration.DataConnections
         {
             MixLogic,
             SupplyLogic,
-            UserData
+            UserData,
+            PrimaryDatabase,
+            CurrentUserDatabase
         }
     }
 }

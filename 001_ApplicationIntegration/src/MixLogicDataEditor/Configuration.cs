@@ -1,4 +1,3 @@
-using Garrono.Utilities.Settings;
 
 namespace ApplicationIntegration.MixLogicDataEditor
 {

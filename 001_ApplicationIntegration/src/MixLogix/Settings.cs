@@ -1,4 +1,3 @@
-using Garrono.Utilities.Settings;
 using System.Windows.Forms;
 
 namespace ApplicationIntegration.MixLogix

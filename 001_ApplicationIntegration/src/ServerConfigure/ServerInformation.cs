@@ -1,4 +1,3 @@
-using Garrono.Utilities;
 
 namespace ApplicationIntegration.ServerConfigure
 {

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace ApplicationIntegration.Branding
+{
+    public class Delegates
+    {
+        public delegate List<IBrandInformation> GetBrands();
+        public delegate bool ShowLORRETORLogic();
+    }
+}

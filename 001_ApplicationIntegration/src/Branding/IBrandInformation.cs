@@ -1,0 +1,8 @@
+namespace ApplicationIntegration.Branding
+{
+    public interface IBrandInformation
+    {
+        string BrandName { get; }
+        string DefaultVendorName { get; }
+    }
+}
