@@ -1,0 +1,10 @@
+namespace UserData
+{
+	public static partial class Manager
+	{
+		public class SearchCustomColorSprayoutCardNumber
+		{
+			public string SprayoutCardNumber { get; set; }
+		}
+	}
+}
