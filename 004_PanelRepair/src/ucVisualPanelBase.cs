@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace PanelRepair
+namespace PanelRepair.VisualProviders
 {
 	/// <summary>
 	/// Image panel that shows one of three images (enabled, disabled, selected) as its background.

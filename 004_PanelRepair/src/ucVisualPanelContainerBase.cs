@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 #endregion
 
-namespace PanelRepair
+namespace PanelRepair.VisualProviders
 {
 	/// <summary>
 	/// Groups panels under one name, and that name is listed in the provider's combo box. A
