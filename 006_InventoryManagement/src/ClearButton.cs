@@ -2,10 +2,10 @@ using System.Windows.Forms;
 
 namespace InventoryManagement
 {
-    /// <summary>
-    /// The Clear button of a search bar.
-    /// </summary>
-    public class ClearButton : Button
-    {
-    }
+	/// <summary>
+	/// The Clear button of a search bar.
+	/// </summary>
+	public class ClearButton : Button
+	{
+	}
 }

@@ -2,10 +2,10 @@ using System.Windows.Forms;
 
 namespace InventoryManagement
 {
-    /// <summary>
-    /// The Search button of a search bar.
-    /// </summary>
-    public class SearchButton : Button
-    {
-    }
+	/// <summary>
+	/// The Search button of a search bar.
+	/// </summary>
+	public class SearchButton : Button
+	{
+	}
 }

@@ -1,35 +1,35 @@
 namespace MCTL
 {
-    /// <summary>
-    /// A list item that shows its text translated but keeps the text as written, so ucDdl's
-    /// SelectedItem and TextValue give "Yes" whatever the language.
-    /// </summary>
-    public class TranslationItemValue
-    {
-        public TranslationItemValue(string value)
-        {
-            Value = value;
-        }
+	/// <summary>
+	/// A list item that shows its text translated but keeps the text as written, so ucDdl's
+	/// SelectedItem and TextValue give "Yes" whatever the language.
+	/// </summary>
+	public class TranslationItemValue
+	{
+		public TranslationItemValue(string value)
+		{
+			Value = value;
+		}
 
-        /// <summary>
-        /// The untranslated text.
-        /// </summary>
-        public string Value { get; private set; }
+		/// <summary>
+		/// The untranslated text.
+		/// </summary>
+		public string Value { get; private set; }
 
-        /// <summary>
-        /// The value of a list item: a TranslationItemValue's untranslated text, otherwise the
-        /// item's own text.
-        /// </summary>
-        public static string ValueOf(object item)
-        {
-            TranslationItemValue tiv = item as TranslationItemValue;
-            if (tiv != null) return tiv.Value;
-            return item == null ? null : item.ToString();
-        }
+		/// <summary>
+		/// The value of a list item: a TranslationItemValue's untranslated text, otherwise the
+		/// item's own text.
+		/// </summary>
+		public static string ValueOf(object item)
+		{
+			TranslationItemValue tiv = item as TranslationItemValue;
+			if (tiv != null) return tiv.Value;
+			return item == null ? null : item.ToString();
+		}
 
-        public override string ToString()
-        {
-            return Value;
-        }
-    }
+		public override string ToString()
+		{
+			return Value;
+		}
+	}
 }
