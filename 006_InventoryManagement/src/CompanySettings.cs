@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using InventoryManagement.Data;
 
 namespace InventoryManagement

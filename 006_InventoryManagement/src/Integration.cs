@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using InventoryData;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using UserData;
 
 namespace InventoryManagement

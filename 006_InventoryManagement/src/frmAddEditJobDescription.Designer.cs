@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using CTL;
 using InventoryManagement.Data;
 

@@ -1,5 +1,5 @@
 using InventoryManagement.Data;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using ConfigurationSettings;
 using System;
 using System.Linq;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using MCTL;
 using MixLogic;
 using ApplicationIntegration.SettingsIntegration;

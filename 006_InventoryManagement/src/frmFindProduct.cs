@@ -14,7 +14,7 @@ using ConfigurationSettings;
 using ConfigurationSettings.UserInterface;
 using InventoryManagement.Data;
 using InventoryData.Attributes;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using InventoryManagement.UIProvider;
 using MixLogic;
 using PerfectionInterface;

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using ApplicationIntegration;
 
 using InventoryData;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 
 namespace InventoryManagement
 {

@@ -1,5 +1,5 @@
 using ConfigurationSettings;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using InventoryManagement.Data;
 using MCTL;
 using System;

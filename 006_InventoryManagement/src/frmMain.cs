@@ -7,7 +7,7 @@ using MixLogic.Logger;
 using MCTL;
 using System.Drawing;
 using InventoryData;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using System.Collections;
 using SoftwareSubscription;
 using System.Reflection;

@@ -1,5 +1,5 @@
 using CTL.ucLbl;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using System;
 using System.Collections;
 using System.Collections.Generic;

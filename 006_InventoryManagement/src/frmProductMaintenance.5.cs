@@ -1,5 +1,5 @@
 using SelreVex.com.Support;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using InventoryManagement.Log;
 using InventoryManagement.Utility;
 using InventoryManagement.ViewModels;

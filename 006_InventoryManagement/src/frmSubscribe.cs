@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using InventoryData;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using UserData;
 using System.IO;
 using InventoryManagement.com.selrevex.data;

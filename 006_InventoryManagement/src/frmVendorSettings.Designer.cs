@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using InventoryManagement.Data;
 
 namespace InventoryManagement

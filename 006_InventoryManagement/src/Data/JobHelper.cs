@@ -1,4 +1,4 @@
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using System;
 
 namespace InventoryManagement.Data

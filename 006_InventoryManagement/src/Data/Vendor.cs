@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using InventoryManagement.Data;
 using InventoryData;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 
 namespace InventoryManagement.Data
 {

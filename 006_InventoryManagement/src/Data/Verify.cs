@@ -1,6 +1,6 @@
 using System;
 
-using InventoryData.Manager;
+using static InventoryData.Manager;
 
 namespace InventoryManagement.Data
 {

@@ -1,5 +1,5 @@
 using InventoryData;
-using InventoryData.Manager;
+using static InventoryData.Manager;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;

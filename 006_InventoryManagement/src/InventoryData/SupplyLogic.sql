@@ -1,0 +1,6 @@
+-- The SupplyLogic schema: one table per InventoryData.Manager record (keys XId, ids fkYId,
+-- dates as INTEGER ticks, money and quantities NUMERIC, flags INTEGER 0/1).
+-- Applied on every start: every statement is CREATE ... IF NOT EXISTS.
+CREATE TABLE IF NOT EXISTS tblAccount (AccountId INTEGER PRIMARY KEY AUTOINCREMENT, fkCreatedByAccountId INTEGER, fkPrimaryCompanyId INTEGER, fAccountDescription TEXT, fAccountNumber TEXT, fActive INTEGER, fLoginPassword TEXT, fBackOrderStatus TEXT, fApplicableTax TEXT, fIsVendor INTEGER);
+CREATE TABLE IF NOT EXISTS tblCompany (CompanyId INTEGER PRIMARY KEY AUTOINCREMENT, fkCreatedByAccountId INTEGER, fkContactInformationId INTEGER, fCompanyName TEXT, fDescription TEXT, fComments TEXT, fLoginName TEXT, fLoginPassword TEXT);
+CREATE TABLE IF NOT EXISTS tblContactInformation (ContactInformationId INTEGER PRIMARY KEY AUTOINCREMENT, fkCreatedByAccountId INTEGER, fContactTitle TEXT, fContactFirstName TEXT, fContactLastName TEXT, fContactJobTitle TEXT, fAddress1 TEXT, fAddress2 TEXT, fCity TEXT, fState TEXT, fPostalCode TEXT, fCountry TEXT, fBusinessPhoneNumber TEXT, fBusinessPhoneExtension TEXT, fMobilePhoneNumber TEXT, fFaxPhoneNumber TEXT, fEmailAddress TEXT, fNote TEXT);
