@@ -14,7 +14,8 @@ namespace Enterprise.Tests
 		[Fact]
 		public void SQLNetLayer_RecordsCommittedOnOneWorkstationAreReadOnAnother()
 		{
-			BusinessServer.Server server = new BusinessServer.Server(IPAddress.Loopback, Path.Combine(Path.GetTempPath(), "bs-" + Guid.NewGuid().ToString("N")), 0, 0);
+			string folder = Path.Combine(Path.GetTempPath(), "bs-" + Guid.NewGuid().ToString("N"));
+			BusinessServer.Server server = new BusinessServer.Server(IPAddress.Loopback, folder, 0, 0);
 			server.Start();
 			try
 			{
@@ -39,6 +40,7 @@ namespace Enterprise.Tests
 			finally
 			{
 				server.Stop();
+				Directory.Delete(folder, true);
 			}
 		}
 
