@@ -95,5 +95,82 @@ namespace InventoryData
 
 			public static tblContactInformation SelectFirst(int? ContactInformationId = null) { return First("ContactInformationId", ContactInformationId); }
 		}
+
+		/// <summary>The billing address of a company.</summary>
+		public partial class tblBillTo : Record<tblBillTo>
+		{
+			public tblBillTo() { }
+
+			public tblBillTo(int companyId, int contactInformationId, string billToName)
+			{
+				fkCompanyId = companyId;
+				fkContactInformationId = contactInformationId;
+				fBillToName = billToName;
+			}
+
+			public int? BillToId { get; set; }
+			public int fkCompanyId { get; set; }
+			public tblCompany fkCompany { get { return Get<tblCompany>(fkCompanyId); } set { fkCompanyId = Set(value) ?? 0; } }
+			public int fkContactInformationId { get; set; }
+			public tblContactInformation fkContactInformation { get { return Get<tblContactInformation>(fkContactInformationId); } set { fkContactInformationId = Set(value) ?? 0; } }
+			public string fBillToName { get; set; }
+
+			public static tblBillTo SelectFirst(int? BillToId = null, int? fkCompanyId = null) { return First("BillToId", BillToId, "fkCompanyId", fkCompanyId); }
+		}
+
+		/// <summary>A named setting of a company (see CompanySettings).</summary>
+		public partial class tblCompanySetting : Record<tblCompanySetting>
+		{
+			public tblCompanySetting() { }
+
+			public tblCompanySetting(int companyId, string settingName, string settingValue)
+			{
+				fkCompanyId = companyId;
+				fSettingName = settingName;
+				fSettingValue = settingValue;
+			}
+
+			public int? CompanySettingId { get; set; }
+			public int fkCompanyId { get; set; }
+			public string fSettingName { get; set; }
+			public string fSettingValue { get; set; }
+
+			public static void Delete(int? CompanySettingId, int? fkCompanyId, string fSettingName, string fSettingValue)
+			{
+				DeleteWhere("CompanySettingId", CompanySettingId, "fkCompanyId", fkCompanyId, "fSettingName", fSettingName, "fSettingValue", fSettingValue);
+			}
+
+			public class SelectParams
+			{
+				public int? fkCompanyId;
+				public string fSettingName;
+			}
+		}
+
+		/// <summary>An entry of a company's option list of one type (e.g. "JobDescription"), in sort order.</summary>
+		public partial class tblOptionText : Record<tblOptionText>
+		{
+			public int? OptionTextId { get; set; }
+			public int fkCompanyId { get; set; }
+			public string fOptionType { get; set; }
+			public string fOptionText { get; set; }
+			public int fSortOrder { get; set; }
+
+			/// <summary>Adds an entry and returns its id.</summary>
+			public static int Insert(string optionType, string optionText, int sortOrder, int companyId)
+			{
+				tblOptionText item = new tblOptionText { fOptionType = optionType, fOptionText = optionText, fSortOrder = sortOrder, fkCompanyId = companyId };
+				item.Commit();
+				return item.OptionTextId.Value;
+			}
+
+			public static void Delete(int OptionTextId) { DeleteWhere("OptionTextId", OptionTextId); }
+
+			public class SelectParams
+			{
+				public int? fkCompanyId;
+				public string fOptionType;
+			}
+		}
 	}
 }

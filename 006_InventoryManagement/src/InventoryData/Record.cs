@@ -54,33 +54,33 @@ namespace InventoryData
 		/// <summary>The rows matching every non-null public member of selectParams (all rows when none is set).</summary>
 		public static List<T> Select(object selectParams)
 		{
-			Dictionary<string, object> ps = new Dictionary<string, object>();
+			List<object> filter = new List<object>();
 			if (selectParams != null)
 			{
 				foreach (FieldInfo f in selectParams.GetType().GetFields())
-					ps[f.Name] = f.GetValue(selectParams);
+					filter.AddRange(new[] { f.Name, f.GetValue(selectParams) });
 				foreach (PropertyInfo p in selectParams.GetType().GetProperties())
-					ps[p.Name] = p.GetValue(selectParams);
+					filter.AddRange(new[] { p.Name, p.GetValue(selectParams) });
 			}
-			return Where(ps.Where(p => p.Value != null).ToArray());
+			return Where(filter.ToArray());
 		}
 
 		public static T SelectOne(int id)
 		{
-			return Where(new KeyValuePair<string, object>(Key.Name, id)).FirstOrDefault();
+			return First(Key.Name, id);
 		}
 
-		/// <summary>The rows whose columns equal the given values; pairs with a null value are skipped.</summary>
-		protected static List<T> Where(params KeyValuePair<string, object>[] filter)
+		/// <summary>The rows whose columns equal the given values, as (column, value) pairs; null values don't filter.</summary>
+		protected static List<T> Where(params object[] columnsAndValues)
 		{
 			Dictionary<string, object> ps;
-			return Db.Query<T>("SELECT * FROM " + Table + WhereClause(filter, out ps) + " ORDER BY " + Key.Name, ps);
+			return Db.Query<T>("SELECT * FROM " + Table + WhereClause(columnsAndValues, out ps) + " ORDER BY " + Key.Name, ps);
 		}
 
 		/// <summary>The first row matching the given (column, value) pairs, or null; null values don't filter.</summary>
 		protected static T First(params object[] columnsAndValues)
 		{
-			return Where(Pairs(columnsAndValues)).FirstOrDefault();
+			return Where(columnsAndValues).FirstOrDefault();
 		}
 
 		/// <summary>
@@ -90,22 +90,22 @@ namespace InventoryData
 		protected static void DeleteWhere(params object[] columnsAndValues)
 		{
 			Dictionary<string, object> ps;
-			string where = WhereClause(Pairs(columnsAndValues), out ps);
+			string where = WhereClause(columnsAndValues, out ps);
 			if (ps.Count > 0)
 				Db.Execute("DELETE FROM " + Table + where, ps);
 		}
 
-		static KeyValuePair<string, object>[] Pairs(object[] columnsAndValues)
+		protected static int Count()
 		{
-			KeyValuePair<string, object>[] pairs = new KeyValuePair<string, object>[columnsAndValues.Length / 2];
-			for (int i = 0; i < pairs.Length; i++)
-				pairs[i] = new KeyValuePair<string, object>((string)columnsAndValues[2 * i], columnsAndValues[2 * i + 1]);
-			return pairs;
+			return Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM " + Table));
 		}
 
-		static string WhereClause(KeyValuePair<string, object>[] filter, out Dictionary<string, object> ps)
+		static string WhereClause(object[] columnsAndValues, out Dictionary<string, object> ps)
 		{
-			ps = filter.Where(p => p.Value != null).ToDictionary(p => p.Key, p => p.Value);
+			ps = new Dictionary<string, object>();
+			for (int i = 0; i < columnsAndValues.Length; i += 2)
+				if (columnsAndValues[i + 1] != null)
+					ps[(string)columnsAndValues[i]] = columnsAndValues[i + 1];
 			return ps.Count == 0 ? "" : " WHERE " + string.Join(" AND ", ps.Keys.Select(k => k + " = @" + k));
 		}
 
