@@ -12,7 +12,7 @@ using InventoryData;
 
 namespace InventoryManagement
 {
-    public class frmAddEditProduct : _Base.frmBase
+    public class frmAddEditProduct : frmBase
     {
         #region Private Fields
 

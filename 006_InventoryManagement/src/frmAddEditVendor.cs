@@ -932,7 +932,7 @@ namespace InventoryManagement
                 // further rows.
                 foreach (InventoryData.Manager.tblCompanySelectedVendors selectedVendor in InventoryData.Manager.tblCompanySelectedVendors.Select(vendorParams))
                 {
-                    InventoryManagement.Data.CompanyVendorSettings vendorCompanySettings = new InventoryManagement.Data.CompanyVendorSettings(selectedVendor);
+                    InventoryManagement.CompanyVendorSettings vendorCompanySettings = new InventoryManagement.CompanyVendorSettings(selectedVendor);
                     uiAccountNumber.TextValue = vendorCompanySettings.AccountNumber;
                     break;
                 }
@@ -984,7 +984,7 @@ namespace InventoryManagement
                 InventoryData.Manager.tblCompanySelectedVendors companySelectedVendor = InventoryData.Manager.tblCompanySelectedVendors.SelectFirst(fkVendorId: Vendor.VendorId, fkCompanyId: Session.LoginCompany.CompanyId);
                 if (companySelectedVendor != null)
                 {
-                    InventoryManagement.Data.CompanyVendorSettings vendorCompanySettings = new InventoryManagement.Data.CompanyVendorSettings(companySelectedVendor);
+                    InventoryManagement.CompanyVendorSettings vendorCompanySettings = new InventoryManagement.CompanyVendorSettings(companySelectedVendor);
                     //Set the EDI Settings
                     uiPurchaseOrderMethod.Text = vendorCompanySettings.PurchaseOrderMethod;
                     uiBackOrderMethod.Text = vendorCompanySettings.BackOrderMethod;
@@ -1184,7 +1184,7 @@ namespace InventoryManagement
             //There would only be one record anyway.
             foreach (InventoryData.Manager.tblCompanySelectedVendors selectedVendor in InventoryData.Manager.tblCompanySelectedVendors.Select(vendorParams))
             {
-                InventoryManagement.Data.CompanyVendorSettings vendorCompanySettings = new InventoryManagement.Data.CompanyVendorSettings(selectedVendor);
+                InventoryManagement.CompanyVendorSettings vendorCompanySettings = new InventoryManagement.CompanyVendorSettings(selectedVendor);
                 vendorCompanySettings.AccountNumber = uiAccountNumber.TextValue;
             }
             // For a new vendor this finds the selected-vendor row just added by AddSelectedVendor,
@@ -1195,7 +1195,7 @@ namespace InventoryManagement
                 if (companySelectedVendor != null)
                 {
                     //Commit the EDI settings.
-                    InventoryManagement.Data.CompanyVendorSettings vendorCompanySettings = new InventoryManagement.Data.CompanyVendorSettings(companySelectedVendor);
+                    InventoryManagement.CompanyVendorSettings vendorCompanySettings = new InventoryManagement.CompanyVendorSettings(companySelectedVendor);
                     //Commit the EDI Settings
                     vendorCompanySettings.PurchaseOrderMethod = uiPurchaseOrderMethod.Text;
                     vendorCompanySettings.BackOrderMethod = uiBackOrderMethod.Text;

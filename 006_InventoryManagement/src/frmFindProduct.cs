@@ -208,7 +208,7 @@ namespace InventoryManagement
 
                 List<string> brandNames = new List<string>();
 
-                List<tblBrand> brands = AccountData.AccountData.ListOfBrands();
+                List<tblBrand> brands = AccountData.ListOfBrands();
 
                 // Runs one query per brand. A brand is listed only if it has at least one item
                 // (not deleted unless IncludeDeleted), and a repeated description is listed once.
@@ -698,7 +698,7 @@ namespace InventoryManagement
             else
             {
                 ddSearchVendor.Items.Add("All Vendors");
-                foreach (tblVendor si in CompanyData.CompanyData.ListOfSelectedVendors())
+                foreach (tblVendor si in CompanyData.ListOfSelectedVendors())
                 {
                     ddSearchVendor.Items.Add(si.fVendorName.ToString());
                 }

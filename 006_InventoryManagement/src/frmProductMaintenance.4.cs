@@ -213,7 +213,7 @@ namespace InventoryManagement
                     invItem.fSellUnitOfMeasure = row.fSellUnitOfMeasure;
                     invItem.fBarcode = row.fBarcode;
                     // The item always belongs to the company of the current login session.
-                    invItem.fkCompany = AccountData.Session.LoginCompany;
+                    invItem.fkCompany = Session.LoginCompany;
                     invItem.fkDefaultVendor = vendor;
                     invItem.fkInventoryItemStatus = status;
                     invItem.fkProduct = product;
@@ -443,7 +443,7 @@ namespace InventoryManagement
         /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var employeeSettings = new InventoryManagement.Data.EmployeeSettings (InventoryData.Manager.Session.LoginEmployee);
+            var employeeSettings = new InventoryManagement.EmployeeSettings (Session.LoginEmployee);
             if (this.tc.SelectedTab == this.tpProductInformation)
             {
                 tsbDeactivateProduct.Visible = employeeSettings.CanManageInventory;

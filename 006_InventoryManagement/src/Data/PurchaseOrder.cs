@@ -29,7 +29,7 @@ namespace InventoryManagement.Data
             Hashtable ht = new Hashtable();
             var param = new InventoryData.Manager.SearchInventoryItemsOnOrder.SelectParams
             {
-                fkCompanyId = InventoryManagement.Data.Session.LoginCompany.CompanyId.Value
+                fkCompanyId = InventoryManagement.Session.LoginCompany.CompanyId.Value
             };
             foreach (SearchInventoryItemsOnOrder results in InventoryData.Manager.SearchInventoryItemsOnOrder.Select(param))
             {

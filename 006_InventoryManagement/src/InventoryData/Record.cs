@@ -26,6 +26,14 @@ namespace InventoryData
 		// fkY objects set on or loaded for this row, by property name.
 		readonly Dictionary<string, Record> Refs = new Dictionary<string, Record>();
 
+		/// <summary>String columns start empty, not null: the forms read .Length of a new row's texts.</summary>
+		protected Record()
+		{
+			foreach (PropertyInfo c in Columns)
+				if (c.PropertyType == typeof(string))
+					c.SetValue(this, "");
+		}
+
 		internal override int? RecordKey { get { return (int?)Key.GetValue(this); } }
 
 		/// <summary>Inserts the row and fills its key when it has none, otherwise updates it.</summary>
