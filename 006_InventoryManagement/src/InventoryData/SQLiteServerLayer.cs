@@ -2,7 +2,11 @@ using Mono.Data.Sqlite;
 
 namespace InventoryData
 {
-	/// <summary>The local SQLite database (the default store).</summary>
+	/// <summary>
+	/// The local SQLite database (the default store). Under Mono, Mono.Data.Sqlite finds the native
+	/// "sqlite3" through the dllmap in /etc/mono/config (libsqlite3.so.0, Debian's libsqlite3-0), so no
+	/// .config of our own is needed.
+	/// </summary>
 	public static class SQLiteServerLayer
 	{
 		static AdoHandler Handler;
