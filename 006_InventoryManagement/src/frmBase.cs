@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using InventoryManagement.Data;
 using trx = Translation.Forms;
 using ICTL = CTL;
-using ILIB = InventoryManagement.LibraryFunctions;
 using System.Linq;
 
 namespace InventoryManagement
@@ -43,7 +42,7 @@ namespace InventoryManagement
             PositionButtons();
         }
 
-        public DialogResult ShowMessageBox(string title, string description, string message, DialogResult DefaultButton, DialogResult SecondButton, DialogResult ThirdButton)
+        public DialogResult ShowMessageBox(string title, string description, string message, DialogResult DefaultButton = DialogResult.OK, DialogResult SecondButton = DialogResult.None, DialogResult ThirdButton = DialogResult.None)
         {
             frmMessage msg = new frmMessage(title, description, message, DefaultButton, SecondButton, ThirdButton);
             return msg.ShowDialog(this);
