@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using InventoryData;
 using Xunit;
 using static InventoryData.Manager;
@@ -15,9 +14,7 @@ namespace Enterprise.Tests
 
 		public DataViewsTests()
 		{
-			// What UpgradeAndInit() does on start, with a temporary file for the working folder's one.
-			typeof(InitSupplyLogicDatabase).GetMethod("UpgradeAndInit", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(string) }, null)
-				.Invoke(null, new object[] { DatabaseFile });
+			InitSupplyLogicDatabase.UpgradeAndInit(DatabaseFile);
 		}
 
 		public void Dispose()

@@ -322,7 +322,8 @@ namespace InventoryData
 					+ " FROM tblPurchaseOrderLineItem li"
 					+ " JOIN tblPurchaseOrder po ON po.PurchaseOrderId = li.fkPurchaseOrderId"
 					+ " JOIN tblPurchaseOrderStatus s ON s.PurchaseOrderStatusId = po.fkPurchaseOrderStatusId", "li.PurchaseOrderLineItemId",
-					"s.fPurchaseOrderStatusDescription NOT IN (@Draft, @Received, @Cancelled)", new object[] { "Draft", "Received", "Cancelled" },
+					"s.fPurchaseOrderStatusDescription NOT IN (@Draft, @Received, @Cancelled)", new object[] { InventoryManagement.GlobalStrings.PurchaseOrderStatus_Draft,
+						InventoryManagement.GlobalStrings.PurchaseOrderStatus_Received, InventoryManagement.GlobalStrings.PurchaseOrderStatus_Cancelled },
 					"po.fkCompanyId = @fkCompanyId", p.fkCompanyId);
 			}
 
