@@ -9,14 +9,9 @@ namespace InventoryManagement
 	/// </summary>
 	public static class RequestHandler
 	{
-		private static string LogFile
-		{
-			get { return Path.Combine(ConfigurationSettings.FilesAndFolders.LogFolder, "ContactInformation.log"); }
-		}
-
 		public static void Initialize()
 		{
-			Directory.CreateDirectory(ConfigurationSettings.FilesAndFolders.LogFolder);
+			Record("started");
 		}
 
 		/// <summary>
@@ -25,10 +20,14 @@ namespace InventoryManagement
 		/// </summary>
 		public static void SendContactInformation(bool informationChanged)
 		{
+			Record(informationChanged ? "contact information changed" : "contact information at start");
+		}
+
+		private static void Record(string request)
+		{
 			try
 			{
-				Directory.CreateDirectory(ConfigurationSettings.FilesAndFolders.LogFolder);
-				File.AppendAllText(LogFile, string.Format("{0:s}\tcontact information {1}\r\n", DateTime.Now, informationChanged ? "changed" : "at start"));
+				File.AppendAllText(Path.Combine(ConfigurationSettings.FilesAndFolders.LogFolder, "RequestHandler.log"), string.Format("{0:s}\t{1}\r\n", DateTime.Now, request));
 			}
 			catch (IOException)
 			{

@@ -80,7 +80,6 @@ namespace SoftwareSubscription
 
 		public static void SaveSubscriptionInfo(SubscriptionInfo si)
 		{
-			Directory.CreateDirectory(ConfigurationSettings.FilesAndFolders.SubscriptionFolder);
 			using (FileStream fs = File.Create(SubscriptionFile))
 				new XmlSerializer(typeof(SubscriptionInfo)).Serialize(fs, si);
 		}
