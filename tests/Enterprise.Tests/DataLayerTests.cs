@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using InventoryData;
 using InventoryManagement;
@@ -21,6 +22,7 @@ namespace Enterprise.Tests
 		{
 			SQLiteServerLayer.CloseConnections();
 			File.Delete(DatabaseFile);
+			Session.LoginCompany = null;
 		}
 
 		[Fact]
@@ -75,6 +77,76 @@ namespace Enterprise.Tests
 			tblCompanySelectedVendorContacts.Delete(null, null, null);
 			tblCompanySelectedVendorContacts.Delete(null, 1, 10);
 			Assert.Equal(new[] { 11, 10 }, tblCompanySelectedVendorContacts.Select(null).ConvertAll(l => l.fkVendorContactId));
+		}
+
+		[Fact]
+		public void GeneratePurchaseOrder_OrdersUpToTheMaximumLessWhatIsOnOrder_AtLeastTheMinimumPurchase()
+		{
+			tblCompany company = new tblCompany { fCompanyName = "Body Shop" };
+			company.Commit();
+			Session.LoginCompany = company;
+			tblVendor vendor = new tblVendor(1, "Local");
+			vendor.Commit();
+			tblBrand brand = new tblBrand(1, "Acme");
+			brand.Commit();
+			tblProduct product = new tblProduct(1, brand.BrandId.Value, 0, "CC-100", "", "Clear 1L");
+			product.Commit();
+			tblInventoryItemStatus active = new tblInventoryItemStatus(1, "Active", 0);
+			active.Commit();
+			tblInventoryItem item = new tblInventoryItem { fkCompany = company, fkProduct = product, fkDefaultVendor = vendor, fkInventoryItemStatus = active,
+				fMaximumQuantityOnHandAllowed = 50m, fQuantityOnHand = 12.6m, fMinimumQuantityReorderPoint = 20m, fMinimumPurchaseQuantity = 1m };
+			item.Commit();
+			// A submitted order with 25 outstanding, 5 of them back-ordered: 20 on order, 5 on back order.
+			tblPurchaseOrderStatus submitted = new tblPurchaseOrderStatus(1, GlobalStrings.PurchaseOrderStatus_Submitted, 1);
+			submitted.Commit();
+			tblPurchaseOrder order = new tblPurchaseOrder { fkCompanyId = company.CompanyId.Value, fkVendorId = vendor.VendorId.Value, fkPurchaseOrderStatusId = submitted.PurchaseOrderStatusId.Value };
+			order.Commit();
+			Db.Execute("INSERT INTO tblPurchaseOrderLineItem (fkPurchaseOrderId, fkInventoryItemId, fQuantityOrdered, fQuantityReceived, fQuantityBackOrdered) VALUES (@po, @item, 25, 0, 5)",
+				new Dictionary<string, object> { { "po", order.PurchaseOrderId }, { "item", item.InventoryItemId } });
+			InventoryManagement.Data.Vendor local = new InventoryManagement.Data.Vendor(vendor.VendorId.Value);
+
+			// 50 - 12.6 = 37.4, rounded 37, less 20 on order and 5 on back order.
+			Assert.Equal(12m, local.GeneratePurchaseOrder().Rows[0]["fQuantityOrdered"]);
+			item.fMinimumPurchaseQuantity = 24m;
+			item.Commit();
+			Assert.Equal(24m, local.GeneratePurchaseOrder().Rows[0]["fQuantityOrdered"]);
+		}
+
+		[Fact]
+		public void CompanyAndEmployeeSettings_ReadBackWhatWasSaved()
+		{
+			tblCompany company = new tblCompany { fCompanyName = "Body Shop" };
+			company.Commit();
+			CompanySettings settings = new CompanySettings(company);
+			Assert.Equal("Purchase Order", settings.PurchaseOrderReportText);
+			settings.AutomaticallyAssignJobNumber = true;
+			settings.AutomaticallyAssignJobNumber = true;
+			settings.TaxRates = new List<decimal> { 5m, 8.25m };
+			settings.PurchaseOrderReportText = "";
+			new tblJob { fkCompany = company, fJobNumber = "1" }.Commit();
+
+			CompanySettings read = new CompanySettings(company);
+			Assert.True(read.AutomaticallyAssignJobNumber);
+			Assert.Equal(new[] { 5m, 8.25m, 0m, 0m, 0m }, read.TaxRates);
+			Assert.Equal("", read.PurchaseOrderReportText);
+			// Job number 1 is taken.
+			Assert.Equal("2", read.NextJobNumber);
+			Assert.Single(tblCompanySetting.Select(new tblCompanySetting.SelectParams { fkCompanyId = company.CompanyId, fSettingName = "AutoAssignJobNumber" }));
+
+			tblEmployee employee = new tblEmployee { fkCompany = company, fLoginName = "Manager" };
+			employee.Commit();
+			EmployeeSettings employeeSettings = new EmployeeSettings(employee);
+			Assert.False(employeeSettings.CanCreateJobs);
+			Assert.Equal(Translation.Translator.CurrentLanguage, employeeSettings.Language);
+			employeeSettings.CanCreateJobs = true;
+			employeeSettings.CanCreateJobs = true;
+			employeeSettings.Language = "German";
+
+			EmployeeSettings readEmployee = new EmployeeSettings(employee);
+			Assert.True(readEmployee.CanCreateJobs);
+			Assert.False(readEmployee.CanDeleteJobs);
+			Assert.Equal("German", readEmployee.Language);
+			Assert.Equal(2, new InventoryManagement.Data.Employee(employee.EmployeeId.Value).ListOfSettings().Count);
 		}
 
 		[Fact]
