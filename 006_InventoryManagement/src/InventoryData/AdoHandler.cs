@@ -17,7 +17,7 @@ namespace InventoryData
 		DbConnection Connection;
 		DbTransaction Transaction;
 
-		/// <param name="identitySql">Selects the id of the row the connection inserted last.</param>
+		/// <param name="identitySql">Selects the id of the row the connection inserted last, run as a command of its own.</param>
 		/// <param name="valuesAsText">Binds decimals as invariant text and bools as 0/1 (SQLite).</param>
 		public AdoHandler(Func<DbConnection> createConnection, string identitySql, bool valuesAsText)
 		{

@@ -39,10 +39,13 @@ namespace InventoryData
 		/// <summary>Inserts the row and fills its key when it has none, otherwise updates it.</summary>
 		public void Commit()
 		{
-			// An fkY object committed after it was set gets its id only now.
+			// An fkY object committed after it was set gets its id only now (an id set since stays).
 			foreach (KeyValuePair<string, Record> r in Refs)
-				if (r.Value != null && r.Value.RecordKey.HasValue)
-					typeof(T).GetProperty(r.Key + "Id").SetValue(this, r.Value.RecordKey.Value);
+			{
+				PropertyInfo id = typeof(T).GetProperty(r.Key + "Id");
+				if (r.Value != null && r.Value.RecordKey.HasValue && Convert.ToInt32(id.GetValue(this) ?? 0) == 0)
+					id.SetValue(this, r.Value.RecordKey.Value);
+			}
 
 			Dictionary<string, object> ps = Columns.ToDictionary(c => c.Name, c => c.GetValue(this));
 			if (RecordKey == null)

@@ -10,7 +10,7 @@ namespace InventoryData
 		{
 			string first = connectionString.Split('\t')[0];
 			SQLiteServerLayer.CloseConnections();
-			Db.Handler = new AdoHandler(() => new SqlConnection(first), "SELECT CAST(SCOPE_IDENTITY() AS bigint)", false);
+			Db.Handler = new AdoHandler(() => new SqlConnection(first), "SELECT CAST(@@IDENTITY AS bigint)", false);
 		}
 	}
 }
