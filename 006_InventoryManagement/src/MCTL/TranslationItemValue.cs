@@ -29,7 +29,7 @@ namespace MCTL
 
 		public override string ToString()
 		{
-			return Value;
+			return Translation.Forms.Translate(Value);
 		}
 	}
 }
