@@ -187,6 +187,13 @@ namespace TALVITOR.IxvaDor.Properties {
             }
         }
 
+        internal static global::System.Drawing.Bitmap SybeRio_Splash {
+            get {
+                object obj = ResourceManager.GetObject("SybeRio_Splash", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static global::System.Drawing.Icon SunfirePro {
             get {
                 object obj = ResourceManager.GetObject("SunfirePro", resourceCulture);
