@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CTL = ComputerLogic.com.Controls;
 using DAL = InventoryData.Manager;
 using Internationalization;
 
