@@ -6,6 +6,9 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using ApplicationIntegration;
+using Branding = ApplicationIntegration.Branding;
+using ProductImport = ApplicationIntegration.ProductImport;
+using ProductPricing = ApplicationIntegration.ProductPricing;
 
 using InventoryData;
 using static InventoryData.Manager;
@@ -55,7 +58,7 @@ namespace InventoryManagement
             base.OnLoad(e);
 
             //If this is Service then hide the "import from paint" button
-            if (ConfigurationSettings.Configuration.ProgramConfiguration == InventoryManagement.ConfigurationSettings.Configuration.eProgramConfiguration.ServiceCenter)
+            if (ConfigurationSettings.Configuration.ProgramConfiguration == ConfigurationSettings.Configuration.eProgramConfiguration.ServiceCenter)
             {
                 btnImportFromPaint.Visible = false;
                 // Moves the paste button into the slot of the hidden paint button.
@@ -77,7 +80,7 @@ namespace InventoryManagement
                 System.Windows.Forms.Application.DoEvents();
                 this.Close();
             }
-            else if (ConfigurationSettings.Configuration.ProgramConfiguration != InventoryManagement.ConfigurationSettings.Configuration.eProgramConfiguration.ServiceCenter && AutomaticallyLoadPriceUpdate)
+            else if (ConfigurationSettings.Configuration.ProgramConfiguration != ConfigurationSettings.Configuration.eProgramConfiguration.ServiceCenter && AutomaticallyLoadPriceUpdate)
             {
                 // Automatic price updates load paint data only when no spreadsheet was kept in the
                 // settings folder. The form closes either way.
