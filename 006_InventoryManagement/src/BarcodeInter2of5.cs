@@ -67,8 +67,9 @@ namespace InventoryManagement
 		}
 
 		/// <summary>
-		/// Draws the label with its top left corner at pt (inches). The page unit is switched to
-		/// inches for the drawing and restored afterwards.
+		/// Draws the label with its top left corner at pt, in inches. It is laid out in inches and
+		/// drawn in device pixels (inches times DpiX, DpiY), which also lays out the text under
+		/// Mono's GDI+; the page unit is restored afterwards.
 		/// </summary>
 		public void DrawBarcode(Graphics g, PointF pt)
 		{
@@ -82,7 +83,13 @@ namespace InventoryManagement
 			GraphicsState state = g.Save();
 			try
 			{
-				g.PageUnit = GraphicsUnit.Inch;
+				g.PageUnit = GraphicsUnit.Pixel;
+				float dpiX = g.DpiX;
+				float dpiY = g.DpiY;
+				RectangleF Inches(float x, float y, float w, float h)
+				{
+					return new RectangleF(x * dpiX, y * dpiY, w * dpiX, h * dpiY);
+				}
 
 				float lineHeight = Height / 5;
 				float top = pt.Y;
@@ -95,23 +102,23 @@ namespace InventoryManagement
 				{
 					if (!string.IsNullOrEmpty(Description))
 					{
-						g.DrawString(Description, font, Brushes.Black, new RectangleF(pt.X, top, Width, lineHeight), centred);
+						g.DrawString(Description, font, Brushes.Black, Inches(pt.X, top, Width, lineHeight), centred);
 						top += lineHeight;
 					}
 					if (ShowAdditionalDescription && !string.IsNullOrEmpty(AdditionalDescription))
 					{
 						bottom -= lineHeight;
-						g.DrawString(AdditionalDescription, font, Brushes.Black, new RectangleF(pt.X, bottom, Width, lineHeight), centred);
+						g.DrawString(AdditionalDescription, font, Brushes.Black, Inches(pt.X, bottom, Width, lineHeight), centred);
 					}
 					bottom -= lineHeight;
-					g.DrawString(Barcode, font, Brushes.Black, new RectangleF(pt.X, bottom, Width, lineHeight), centred);
+					g.DrawString(Barcode, font, Brushes.Black, Inches(pt.X, bottom, Width, lineHeight), centred);
 
 					float x = pt.X + 10 * unit;
 					for (int i = 0; i < elements.Count; i++)
 					{
 						if (i % 2 == 0)
 						{
-							g.FillRectangle(Brushes.Black, x, top, elements[i] * unit, bottom - top);
+							g.FillRectangle(Brushes.Black, Inches(x, top, elements[i] * unit, bottom - top));
 						}
 						x += elements[i] * unit;
 					}

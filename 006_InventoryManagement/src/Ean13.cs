@@ -72,8 +72,9 @@ namespace InventoryManagement
 		}
 
 		/// <summary>
-		/// Draws the label with its top left corner at pt (inches). The page unit is switched to
-		/// inches for the drawing and restored afterwards.
+		/// Draws the label with its top left corner at pt, in inches. It is laid out in inches and
+		/// drawn in device pixels (inches times DpiX, DpiY), which also lays out the text under
+		/// Mono's GDI+; the page unit is restored afterwards.
 		/// </summary>
 		public void DrawEan13Barcode(Graphics g, PointF pt)
 		{
@@ -83,7 +84,13 @@ namespace InventoryManagement
 			GraphicsState state = g.Save();
 			try
 			{
-				g.PageUnit = GraphicsUnit.Inch;
+				g.PageUnit = GraphicsUnit.Pixel;
+				float dpiX = g.DpiX;
+				float dpiY = g.DpiY;
+				RectangleF Inches(float x, float y, float w, float h)
+				{
+					return new RectangleF(x * dpiX, y * dpiY, w * dpiX, h * dpiY);
+				}
 
 				float lineHeight = Height / 5;
 				float top = pt.Y;
@@ -97,13 +104,13 @@ namespace InventoryManagement
 				{
 					if (!string.IsNullOrEmpty(Description))
 					{
-						g.DrawString(Description, font, Brushes.Black, new RectangleF(pt.X, top, Width, lineHeight), centred);
+						g.DrawString(Description, font, Brushes.Black, Inches(pt.X, top, Width, lineHeight), centred);
 						top += lineHeight;
 					}
 					if (ShowAdditionalDescription && !string.IsNullOrEmpty(AdditionalDescription))
 					{
 						bottom -= lineHeight;
-						g.DrawString(AdditionalDescription, font, Brushes.Black, new RectangleF(pt.X, bottom, Width, lineHeight), centred);
+						g.DrawString(AdditionalDescription, font, Brushes.Black, Inches(pt.X, bottom, Width, lineHeight), centred);
 					}
 					// The digits line; the guard bars reach half way into it.
 					bottom -= lineHeight;
@@ -118,13 +125,13 @@ namespace InventoryManagement
 								i++;
 							}
 							bool guard = start < 3 || (start >= 45 && start < 50) || start >= 92;
-							g.FillRectangle(Brushes.Black, x0 + start * module, top, (i - start + 1) * module, bottom - top + (guard ? lineHeight / 2 : 0));
+							g.FillRectangle(Brushes.Black, Inches(x0 + start * module, top, (i - start + 1) * module, bottom - top + (guard ? lineHeight / 2 : 0)));
 						}
 					}
 
-					g.DrawString(code.Substring(0, 1), font, Brushes.Black, new RectangleF(pt.X, bottom, 10 * module, lineHeight), centred);
-					g.DrawString(code.Substring(1, 6), font, Brushes.Black, new RectangleF(x0 + 3 * module, bottom, 42 * module, lineHeight), centred);
-					g.DrawString(code.Substring(7, 6), font, Brushes.Black, new RectangleF(x0 + 50 * module, bottom, 42 * module, lineHeight), centred);
+					g.DrawString(code.Substring(0, 1), font, Brushes.Black, Inches(pt.X, bottom, 10 * module, lineHeight), centred);
+					g.DrawString(code.Substring(1, 6), font, Brushes.Black, Inches(x0 + 3 * module, bottom, 42 * module, lineHeight), centred);
+					g.DrawString(code.Substring(7, 6), font, Brushes.Black, Inches(x0 + 50 * module, bottom, 42 * module, lineHeight), centred);
 				}
 			}
 			finally
