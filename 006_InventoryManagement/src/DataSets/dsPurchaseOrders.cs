@@ -123,6 +123,19 @@ namespace InventoryManagement.DataSets
 		public class PurchaseOrderLineItemsRow : DataRow
 		{
 			internal PurchaseOrderLineItemsRow(DataRowBuilder builder) : base(builder) { }
+
+			public int PurchaseOrderLineItemId { get { return (int)this["PurchaseOrderLineItemId"]; } set { this["PurchaseOrderLineItemId"] = value; } }
+			public int fkInventoryItemId { get { return (int)this["fkInventoryItemId"]; } set { this["fkInventoryItemId"] = value; } }
+			public decimal fQuantityOrdered { get { return (decimal)this["fQuantityOrdered"]; } set { this["fQuantityOrdered"] = value; } }
+			public decimal fQuantityReceived { get { return (decimal)this["fQuantityReceived"]; } set { this["fQuantityReceived"] = value; } }
+			public decimal fQuantityBackOrdered { get { return (decimal)this["fQuantityBackOrdered"]; } set { this["fQuantityBackOrdered"] = value; } }
+			public decimal fQuantityReceiving { get { return (decimal)this["fQuantityReceiving"]; } set { this["fQuantityReceiving"] = value; } }
+			public decimal fMyCost { get { return (decimal)this["fMyCost"]; } set { this["fMyCost"] = value; } }
+			public decimal fTotalCost { get { return (decimal)this["fTotalCost"]; } set { this["fTotalCost"] = value; } }
+			public bool fTaxOnBuy { get { return (bool)this["fTaxOnBuy"]; } set { this["fTaxOnBuy"] = value; } }
+			public decimal fCaseQuantity { get { return (decimal)this["fCaseQuantity"]; } set { this["fCaseQuantity"] = value; } }
+			public string UserPartNumber { get { return (string)this["UserPartNumber"]; } set { this["UserPartNumber"] = value; } }
+			public string UserDescription { get { return (string)this["UserDescription"]; } set { this["UserDescription"] = value; } }
 		}
 	}
 }
