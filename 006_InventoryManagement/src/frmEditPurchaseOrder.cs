@@ -724,10 +724,11 @@ namespace InventoryManagement
 			// 
 			// btnSave
 			// 
+			this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnSave.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(236)))), ((int)(((byte)(24)))));
 			this.btnSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnSave.ForeColor = System.Drawing.Color.Black;
-			this.btnSave.Location = new System.Drawing.Point(340, 16);
+			this.btnSave.Location = new System.Drawing.Point(580, 16);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new System.Drawing.Size(97, 28);
 			this.btnSave.TabIndex = 1;
@@ -737,10 +738,11 @@ namespace InventoryManagement
 			// 
 			// btnSubmit
 			// 
+			this.btnSubmit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnSubmit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(236)))), ((int)(((byte)(24)))));
 			this.btnSubmit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnSubmit.ForeColor = System.Drawing.Color.Black;
-			this.btnSubmit.Location = new System.Drawing.Point(443, 16);
+			this.btnSubmit.Location = new System.Drawing.Point(683, 16);
 			this.btnSubmit.Name = "btnSubmit";
 			this.btnSubmit.Size = new System.Drawing.Size(97, 28);
 			this.btnSubmit.TabIndex = 2;
@@ -750,10 +752,11 @@ namespace InventoryManagement
 			// 
 			// btnReceive
 			// 
+			this.btnReceive.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnReceive.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(236)))), ((int)(((byte)(24)))));
 			this.btnReceive.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnReceive.ForeColor = System.Drawing.Color.Black;
-			this.btnReceive.Location = new System.Drawing.Point(546, 16);
+			this.btnReceive.Location = new System.Drawing.Point(786, 16);
 			this.btnReceive.Name = "btnReceive";
 			this.btnReceive.Size = new System.Drawing.Size(97, 28);
 			this.btnReceive.TabIndex = 3;
@@ -763,12 +766,13 @@ namespace InventoryManagement
 			// 
 			// btnCancelOrder
 			// 
+			this.btnCancelOrder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnCancelOrder.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(236)))), ((int)(((byte)(24)))));
 			this.btnCancelOrder.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnCancelOrder.ForeColor = System.Drawing.Color.Black;
-			this.btnCancelOrder.Location = new System.Drawing.Point(857, 16);
+			this.btnCancelOrder.Location = new System.Drawing.Point(889, 16);
 			this.btnCancelOrder.Name = "btnCancelOrder";
-			this.btnCancelOrder.Size = new System.Drawing.Size(134, 28);
+			this.btnCancelOrder.Size = new System.Drawing.Size(102, 28);
 			this.btnCancelOrder.TabIndex = 4;
 			this.btnCancelOrder.Text = "Cancel Order";
 			this.btnCancelOrder.UseVisualStyleBackColor = false;
