@@ -1,6 +1,11 @@
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using CTL;
+using InventoryManagement;
 using MCTL;
 using Xunit;
 
@@ -20,7 +25,7 @@ namespace Enterprise.Tests
 		{
 			using (ucDdl ddl = new ucDdl())
 			{
-				ddl.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+				ddl.DropDownStyle = ComboBoxStyle.DropDownList;
 				ddl.Items.Add(new ShownInGerman("Yes"));
 				ddl.Items.Add(new ShownInGerman("No"));
 
@@ -35,31 +40,58 @@ namespace Enterprise.Tests
 			}
 		}
 
-		// frmBase (which holds IsDataValid) is not in the build yet: this reads the ucLbl through
-		// ITextControl as frmBase.IsEmptyText and IsNumeric do (trim, then empty / decimal.TryParse).
+		// A form of the program with frmBase's check made callable.
+		private class CheckedForm : InventoryManagement.frmBase
+		{
+			public bool Check() { return IsDataValid(panel1, false); }
+		}
+
+		// Runs frmBase.IsDataValid, answering its message boxes; gives the messages shown.
+		private static bool Check(CheckedForm form, List<string> messages)
+		{
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					foreach (frmMessage box in Application.OpenForms.OfType<frmMessage>().Where(b => b.Visible).ToList())
+					{
+						messages.Add((string)typeof(frmMessage).GetField("message", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+						box.DialogResult = DialogResult.OK;
+					}
+				};
+				timer.Start();
+				return form.Check();
+			}
+		}
+
 		[Fact]
-		public void ucLbl_AsITextControl_EmptyRequiredAndNonNumericFailTheChecks()
+		public void ucLbl_IsDataValid_RefusesEmptyRequiredAndNonNumeric()
 		{
 			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 			try
 			{
-				using (ucLbl lbl = new ucLbl { Caption = "Quantity", Required = true, MustBeNumeric = true, DecimalPlaces = 2 })
+				using (CheckedForm form = new CheckedForm())
 				{
-					ITextControl itc = lbl;
-					decimal d;
+					ucLbl qty = new ucLbl { Caption = "Quantity", Required = true, MustBeNumeric = true, DecimalPlaces = 2 };
+					form.panel1.Controls.Add(qty);
+					form.Show();
+					List<string> messages = new List<string>();
 
-					itc.TextValue = "   ";
-					itc.TextValue = itc.TextValue.Trim();
-					Assert.True(itc.Required && string.IsNullOrEmpty(itc.TextValue));
+					qty.TextValue = "   ";
+					Assert.False(Check(form, messages));
+					Assert.Contains("required", messages.Last());
+					Assert.Equal("", qty.TextValue);
 
-					lbl.DecimalValue = 10000m;
-					Assert.Equal("10,000.00", itc.TextValue);
-					Assert.True(itc.MustBeNumeric && decimal.TryParse(itc.TextValue, out d));
+					qty.TextValue = "12a";
+					Assert.False(Check(form, messages));
+					Assert.Contains("Quantity", messages.Last());
+					Assert.Equal(0m, (decimal)qty);
 
-					itc.TextValue = "12a";
-					Assert.False(decimal.TryParse(itc.TextValue, out d));
-					Assert.Equal(0m, (decimal)lbl);
+					qty.DecimalValue = 10000m;
+					Assert.Equal("10,000.00", qty.TextValue);
+					Assert.True(Check(form, messages));
+					Assert.Equal(2, messages.Count);
 				}
 			}
 			finally

@@ -37,7 +37,15 @@ namespace CTL
 			}
 		}
 
-		public bool Required { get; set; }
+		private bool m_Required = false;
+		/// <summary>
+		/// Marked with a red asterisk beside the caption.
+		/// </summary>
+		public bool Required
+		{
+			get { return m_Required; }
+			set { m_Required = value; uiRequired.Visible = value; }
+		}
 
 		public bool MustBeNumeric { get; set; }
 
@@ -178,16 +186,27 @@ namespace CTL
 		private void InitializeComponent()
 		{
 			this.uiCaption = new System.Windows.Forms.Label();
+			this.uiRequired = new System.Windows.Forms.Label();
 			this.uiText = new System.Windows.Forms.TextBox();
 			this.SuspendLayout();
 			// 
 			// uiCaption
 			// 
+			this.uiCaption.Controls.Add(this.uiRequired);
 			this.uiCaption.AutoSize = false;
 			this.uiCaption.Dock = System.Windows.Forms.DockStyle.Top;
 			this.uiCaption.Name = "uiCaption";
 			this.uiCaption.Size = new System.Drawing.Size(246, 20);
 			this.uiCaption.TabIndex = 0;
+			// 
+			// uiRequired
+			// 
+			this.uiRequired.AutoSize = true;
+			this.uiRequired.Dock = System.Windows.Forms.DockStyle.Right;
+			this.uiRequired.ForeColor = System.Drawing.Color.Red;
+			this.uiRequired.Name = "uiRequired";
+			this.uiRequired.Text = "*";
+			this.uiRequired.Visible = false;
 			// 
 			// uiText
 			// 
@@ -214,6 +233,7 @@ namespace CTL
 		#endregion
 
 		private System.Windows.Forms.Label uiCaption;
+		private System.Windows.Forms.Label uiRequired;
 		private System.Windows.Forms.TextBox uiText;
 	}
 }
