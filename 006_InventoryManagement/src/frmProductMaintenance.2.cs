@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SelreVex;
 using CTL;
 using InventoryData;
 
@@ -1029,6 +1028,7 @@ namespace InventoryManagement
             this.dgvProductPricing.Size = new System.Drawing.Size(1042, 363);
             this.dgvProductPricing.TabIndex = 0;
             this.dgvProductPricing.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvProductPricing_CellBeginEdit);
+            this.dgvProductPricing.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvProductPricing_CellEndEdit);
             this.dgvProductPricing.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvProductPricing_CellFormatting);
             this.dgvProductPricing.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvProductPricing_ColumnHeaderMouseClick);
             this.dgvProductPricing.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvProductPricing_DataError);

@@ -1,4 +1,3 @@
-using CTL.ucLbl;
 using static InventoryData.Manager;
 using System;
 using System.Collections;
@@ -10,25 +9,14 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using ConfigurationSettings;
-using PerfectionInterface;
 using InventoryManagement.UIProvider;
 using InventoryManagement.Data;
-using InventoryManagement.Data.Report;
 using System.Drawing.Printing;
 using System.Web;
-using StateManagement;
 using System.Xml.Serialization;
-using InventoryManagement.BackgroundProc.Import;
-using InventoryManagement.ImportExport;
-using MixDll;
-using Sage.Translation;
-using ConfigurationSettings.UserInterface;
-using InventoryManagement.ReportEngine;
-using EPP;
 using RemoteFileDialog;
 using ApplicationIntegration;
 using InventoryData;
-using InventoryManagement.Data.Items;
 
 namespace InventoryManagement
 {

@@ -1,12 +1,9 @@
-using InventoryData.SchemaMatches;
 using InventoryManagement.Data;
-using InventoryManagement.DataSets.dsProductTableAdapters;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using static SelreVex.Windows.Forms.Dialogs;
 
 namespace InventoryManagement
 {

@@ -1,10 +1,5 @@
-using SelreVex.com.Support;
 using static InventoryData.Manager;
-using InventoryManagement.Log;
-using InventoryManagement.Utility;
-using InventoryManagement.ViewModels;
 using Microsoft.Reporting.WinForms;
-using SharedData;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,16 +13,11 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using ConfigurationSettings;
-using ServiceModelEx;
 using Translation;
-using PerfectionInterface;
 using System.Collections.Concurrent;
 using OfficeOpenXml;
 using BarcodeLib;
-using Perfection;
 using InventoryManagement.UIProvider;
-using InventoryManagement.Reports.Templates.CountSheetReport;
-using LoginData;
 using InventoryData;
 
 namespace InventoryManagement
