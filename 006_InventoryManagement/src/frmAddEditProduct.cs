@@ -627,6 +627,7 @@ namespace InventoryManagement
                             uiProduct_PartNumber.TextValue,
                             uiInventory_PurchaseUOM.TextValue));
                     // Returning here leaves both the item and the barcode rows untouched.
+                    this.DialogResult = DialogResult.None;
                     return;
                 }
             }

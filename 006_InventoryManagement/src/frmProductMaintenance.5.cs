@@ -187,7 +187,7 @@ namespace InventoryManagement
 
         private void dgvAny_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (!IgnoreRowEnter && dgvInventory.Rows.Count > 0 && e.RowIndex >= 0)
+            if (!IgnoreRowEnter && e.RowIndex >= 0 && e.RowIndex < dgvInventory.Rows.Count && dgvInventory.Rows[e.RowIndex].DataBoundItem != null)
             {
                 dsProduct.SearchInventoryItemsRow dr = ((DataRowView)dgvInventory.Rows[e.RowIndex].DataBoundItem).Row as dsProduct.SearchInventoryItemsRow;
                 // The order history grid is filtered to the part number of the row just entered.
