@@ -15,6 +15,7 @@ namespace InventoryManagement
 		public delegate void JustDoIt();
 
 		private JustDoIt work;
+		private bool finished;
 		private IContainer components;
 		private ProgressBar pbProgress;
 
@@ -71,8 +72,12 @@ namespace InventoryManagement
 				catch (InvalidOperationException) { }
 				return;
 			}
-			if (Visible && DialogResult == DialogResult.None)
+			// A flag, not DialogResult: Product Maintenance sets OK before showing the form.
+			if (Visible && !finished)
+			{
+				finished = true;
 				DialogResult = result;
+			}
 		}
 
 		/// <summary>

@@ -277,9 +277,15 @@ namespace InventoryData
 			public decimal fBarcodeQty { get; set; }
 			public decimal fMyCost { get; set; }
 			public decimal fNumberOfSellUnitsPerPurchaseUnit { get; set; }
+			// Shown by the Find Product grid (its columns bind these names; MyCost is the cost there).
+			public string fBrandDescription { get; set; }
+			public string fProductDescription { get; set; }
+			public string fSellUnitOfMeasure { get; set; }
+			public bool fVendorSystemPart { get; set; }
+			public decimal MyCost { get { return fMyCost; } }
 
 			const string Columns = "ii.InventoryItemId, ii.fkCompanyId, ii.fDeleted, ii.fMyCost, ii.fNumberOfSellUnitsPerPurchaseUnit,"
-				+ " p.fPartNumber, p.fProductDescription, b.fBrandDescription, v.fVendorName";
+				+ " p.fPartNumber, p.fProductDescription, COALESCE(b.fBrandDescription, '') AS fBrandDescription, v.fVendorName, ii.fSellUnitOfMeasure, ii.fVendorSystemPart";
 
 			public static List<SearchProductWildCard> Select(SelectParams p)
 			{

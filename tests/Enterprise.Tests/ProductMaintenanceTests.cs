@@ -1,0 +1,304 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CTL;
+using InventoryManagement;
+using InventoryManagement.DataSets;
+using Xunit;
+using static InventoryData.Manager;
+
+namespace Enterprise.Tests
+{
+	/// <summary>
+	/// Product maintenance, add/edit product, price calculation and find product (JOBS.md J07-J11,
+	/// J18), driven through the forms' own handlers on the database Program.Main sets up.
+	/// </summary>
+	public class ProductMaintenanceTests : IDisposable
+	{
+		readonly List<Form> Opened = new List<Form>();
+
+		public ProductMaintenanceTests()
+		{
+			ProgramDatabase.Start();
+			new tblUOM(Session.LoginAccount.AccountId, "EA", "Each", "Each", 1, "Count", 0).Commit();
+		}
+
+		public void Dispose()
+		{
+			foreach (Form f in Opened)
+				f.Dispose();
+		}
+
+		[Fact]
+		public void AddProduct_ThenSave_StoresProductAndInventoryItem()
+		{
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			using (ModalDriver driver = new ModalDriver(f =>
+			{
+				frmAddEditProduct dialog = f as frmAddEditProduct;
+				if (dialog == null) return false;
+				Get<ucDdl>(dialog, "uiProduct_Brand").TextValue = "ACME";
+				Get<ucDdl>(dialog, "uiProduct_ProductCategory").TextValue = "PRIMERS";
+				Get<ITextControl>(dialog, "uiProduct_PartNumber").TextValue = "P100";
+				Get<ucLbl>(dialog, "uiProduct_Description").TextValue = "Gray primer";
+				Get<ucDdl>(dialog, "uiProduct_DefaultVendor").SelectedItem = "Local";
+				Get<StandardButton>(dialog, "btnSave").PerformClick();
+				return true;
+			}))
+			{
+				Call(pm, "tsbAddNewProduct_Click");
+				Call(pm, "TheSaveOrSelectButton_Click");
+				Assert.Contains("You have successfully saved your products.", driver.Messages);
+			}
+
+			tblProduct product = tblProduct.Select(new tblProduct.SelectParams()).Single(p => p.fPartNumber == "P100");
+			Assert.Equal("ACME", product.fkBrand.fBrandDescription);
+			tblInventoryItem item = tblInventoryItem.Select(new tblInventoryItem.SelectParams { fkProductId = product.ProductId }).Single();
+			Assert.Equal(Session.LoginCompany.CompanyId, item.fkCompanyId);
+			Assert.Equal("Local", item.fkDefaultVendor.fVendorName);
+		}
+
+		[Fact]
+		public void SetQuantityOnHand_OnSelectedRows_IsSaved()
+		{
+			int[] ids = { Item("P1", 0).InventoryItemId.Value, Item("P2", 0).InventoryItemId.Value, Item("P3", 0).InventoryItemId.Value };
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			Get<DataGridView>(pm, "dgvInventory").SelectAll();
+			using (new ModalDriver(f =>
+			{
+				if (!(f is frmEnterQuantity)) return false;
+				Get<ucLbl>(f, "uiQuantity").TextValue = "5";
+				Get<Button>(f, "TheSaveOrSelectButton").PerformClick();
+				return true;
+			}))
+			{
+				Call(pm, "tsbSetQuantityOnHand_Click");
+				Call(pm, "TheSaveOrSelectButton_Click");
+			}
+
+			foreach (int id in ids)
+				Assert.Equal(5m, tblInventoryItem.SelectOne(id).fQuantityOnHand);
+		}
+
+		[Fact]
+		public void ChangePriceCalculation_ThenPricingTabMarginEdit_Recalculates()
+		{
+			Item("P1", 0, 10m, 20m);
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			dsProduct.SearchInventoryItemsRow row = Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems")[0];
+			using (new ModalDriver(f =>
+			{
+				if (!(f is frmEditCostPriceCalculation)) return false;
+				Get<ucDdl>(f, "uiPC_CostCalcMethod").SelectedItem = PriceCalculation.CalcMethod_UI_UseReferenceCost;
+				Get<ucLbl>(f, "uiPC_PriceFactor").TextValue = "50";
+				Get<ucDdl>(f, "uiPC_PriceCalcMethod").SelectedItem = PriceCalculation.CalcMethod_UI_GrossProfitMargin;
+				Get<StandardButton>(f, "btnSave").PerformClick();
+				return true;
+			}))
+			{
+				Call(pm, "tsbChangePriceCalc_Click");
+			}
+			Assert.Equal("URC", row.fCostCalculationMethod);
+			Assert.Equal(10m, row.fMyCost);
+			Assert.Equal(20m, row.fMyPrice);
+			Assert.Equal(0.5m, row.fxGrossProfitMargin);
+
+			// Typing 25 into the margin cell of the Pricing grid, then leaving the cell.
+			DataGridView pricing = Get<DataGridView>(pm, "dgvProductPricing");
+			row.fxGrossProfitMargin = 25m;
+			Call(pricing, "OnCellEndEdit", new DataGridViewCellEventArgs(Get<DataGridViewColumn>(pm, "colGrossProfitMargin").Index, 0));
+			Assert.StartsWith("GPM~0.25", row.fPriceCalculationMethod);
+			Assert.Equal(13.33m, Math.Round(row.fMyPrice, 2));
+		}
+
+		[Fact]
+		public void DeleteProducts_RefusedWhileQuantityOnHand()
+		{
+			Item("P1", 0);
+			Item("P2", 3);
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			Get<DataGridView>(pm, "dgvInventory").SelectAll();
+			using (ModalDriver driver = new ModalDriver(f => false))
+			{
+				Call(pm, "tsbDeleteProduct_Click");
+				Assert.Contains("The Quantity On Hand has a value greater than 0", driver.Messages);
+			}
+			dsProduct.SearchInventoryItemsDataTable rows = Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems");
+			Assert.True(rows.Single(r => r.fPartNumber == "P1").fDeleted);
+			Assert.False(rows.Single(r => r.fPartNumber == "P2").fDeleted);
+		}
+
+		[Fact]
+		public void FindProduct_HandsTheChosenItemToItsCaller()
+		{
+			Item("P1", 0);
+			int id = Item("P200", 0).InventoryItemId.Value;
+			Acceptor acceptor = new Acceptor();
+			frmFindProduct find = Open(new frmFindProduct { ProductAcceptor = acceptor });
+			Get<ucLbl>(find, "uiSearchText").TextValue = "P200";
+			Get<StandardButton>(find, "btnSearch").PerformClick();
+			DataGridView grid = Get<DataGridView>(find, "dgvSearchProducts");
+			Assert.Equal(1, grid.Rows.Count);
+			grid.Rows[0].Selected = true;
+			Get<StandardButton>(find, "btnAddProduct").PerformClick();
+			Assert.Equal(new[] { Tuple.Create(1m, id) }, acceptor.Added);
+		}
+
+		[Fact]
+		public void AddProduct_ExistingPartNumber_IsRefused()
+		{
+			Item("P100", 0);
+			bool stayedOpen = false;
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			using (ModalDriver driver = new ModalDriver(f =>
+			{
+				frmAddEditProduct dialog = f as frmAddEditProduct;
+				if (dialog == null) return false;
+				Get<ucDdl>(dialog, "uiProduct_Brand").TextValue = "ACME";
+				Get<ITextControl>(dialog, "uiProduct_PartNumber").TextValue = "P100";
+				Get<ucDdl>(dialog, "uiProduct_DefaultVendor").SelectedItem = "Local";
+				Get<StandardButton>(dialog, "btnSave").PerformClick();
+				stayedOpen = dialog.DialogResult == DialogResult.None;
+				dialog.DialogResult = DialogResult.Cancel;
+				return true;
+			}))
+			{
+				Call(pm, "tsbAddNewProduct_Click");
+				Assert.Contains("P100, Each already exists.", driver.Messages);
+			}
+			Assert.True(stayedOpen);
+			Assert.Single(Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems"));
+		}
+
+		[Fact]
+		public void Search_MatchesPartBarcodeAlternateBarcodeAndDescription()
+		{
+			Item("P100", 0);
+			Item("B200", 0, barcode: "0123");
+			tblInventoryItem alt = Item("X300", 0);
+			tblProductAlternateBarcode.Insert(alt.fkProductId, "ALT9", "X300", "", 12);
+			Item("Q400", 0, description: "Clear Coat");
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			dsProduct.SearchInventoryItemsDataTable rows = Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems");
+
+			Func<string, string> search = text =>
+			{
+				Get<ucLbl>(pm, "uiSearchText").TextValue = text;
+				Get<SearchButton>(pm, "btnSearch").PerformClick();
+				return string.Join(",", rows.DefaultView.Cast<System.Data.DataRowView>().Select(v => v["fPartNumber"]));
+			};
+			Assert.Equal("P100", search("P10"));
+			Assert.Equal("B200", search("0123"));
+			Assert.Equal("X300", search("ALT9"));
+			Assert.Equal("Q400", search("coat"));
+		}
+
+		#region Helpers
+
+		/// <summary>
+		/// An item of the login company from vendor Local, brand ACME, category PRIMERS.
+		/// </summary>
+		static tblInventoryItem Item(string part, decimal quantityOnHand, decimal referenceCost = 0, decimal referencePrice = 0, string barcode = "", string description = "Part")
+		{
+			tblProduct product = Session.AccountData.CreateOrGetProduct("ACME", "PRIMERS", part, description, barcode);
+			tblInventoryItem item = Session.CompanyData.InitializedInventoryItem();
+			item.fkProduct = product;
+			item.fkDefaultVendor = tblVendor.Select(new tblVendor.SelectParams { fVendorName = "Local" })[0];
+			item.fkInventoryItemStatus = Session.AccountData.CreateOrGetInventoryItemStatus("Active");
+			item.fQuantityOnHand = quantityOnHand;
+			item.fReferenceCost = referenceCost;
+			item.fReferencePrice = referencePrice;
+			item.Commit();
+			return item;
+		}
+
+		T Open<T>(T form) where T : Form
+		{
+			Opened.Add(form);
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		static T Get<T>(object target, string field)
+		{
+			for (Type t = target.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo fi = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (fi != null) return (T)fi.GetValue(target);
+			}
+			throw new MissingFieldException(target.GetType().Name, field);
+		}
+
+		static void Call(object target, string method, params object[] args)
+		{
+			if (args.Length == 0) args = new object[] { null, EventArgs.Empty };
+			MethodInfo mi = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+			try { mi.Invoke(target, args); }
+			catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+		}
+
+		class Acceptor : IAcceptsProduct
+		{
+			public readonly List<Tuple<decimal, int>> Added = new List<Tuple<decimal, int>>();
+			public void AddLineItem(decimal Quantity, int fpkID_InventoryItem) { Added.Add(Tuple.Create(Quantity, fpkID_InventoryItem)); }
+		}
+
+		/// <summary>
+		/// Answers the modal dialogs a handler opens: the callback gets each new one first; a
+		/// message box it leaves is answered with its first button, and its text is kept.
+		/// </summary>
+		sealed class ModalDriver : IDisposable
+		{
+			public readonly List<string> Messages = new List<string>();
+			readonly Func<Form, bool> OnDialog;
+			readonly HashSet<Form> Seen = new HashSet<Form>();
+			readonly Timer Timer = new Timer { Interval = 20 };
+
+			public ModalDriver(Func<Form, bool> onDialog)
+			{
+				OnDialog = onDialog;
+				Timer.Tick += (s, e) =>
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					{
+						if (f.Modal && f.Visible && !(f is frmProgress) && Seen.Add(f))
+							f.BeginInvoke(new Action(() => Answer(f)));
+					}
+				};
+				Timer.Start();
+			}
+
+			Exception Failure;
+
+			void Answer(Form f)
+			{
+				try
+				{
+					if (OnDialog(f)) return;
+					if (f is frmMessage)
+					{
+						Messages.Add(Get<string>(f, "message").Trim());
+						f.DialogResult = Get<DialogResult>(f, "DefaultButton");
+					}
+				}
+				catch (Exception e)
+				{
+					// Closes the dialog, so the handler that opened it returns, and fails the test.
+					Failure = Failure ?? e;
+					f.DialogResult = DialogResult.Cancel;
+				}
+			}
+
+			public void Dispose()
+			{
+				Timer.Dispose();
+				if (Failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(Failure).Throw();
+			}
+		}
+
+		#endregion
+	}
+}
