@@ -70,6 +70,7 @@ namespace InventoryManagement
 
             // With this tab removed, CurrentDataGrid never returns dgvProductInfo.
             this.tc.TabPages.Remove(this.tpProductInformation);
+            this.tc.SelectedIndex = 1; this.tc.SelectedIndex = 0; // Mono shows no page after the selected one is removed until the selection moves
 
             this.dgvInventory.Focus();
             dgvInventory.RowHeadersWidth = 25;
