@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Timers;
 using CTL;
 using MixLogic.Logger;
-using MCTL;
 using System.Drawing;
 using InventoryData;
 using static InventoryData.Manager;
@@ -1927,8 +1926,16 @@ namespace InventoryManagement
       RemoteFileDialog.SaveOpenFileDialog f = new RemoteFileDialog.SaveOpenFileDialog();
       f.Filter = "*.xlsx";
       if (f.ShowDialog(this) == DialogResult.OK)
+        ExportProductPricing(f.SelectedFile);
+    }
+
+    /// <summary>
+    /// Writes the price list to the file; command mode calls this without a window.
+    /// </summary>
+    internal static void ExportProductPricing(string file)
+    {
       {
-        FileInfo fi = new FileInfo(f.SelectedFile);
+        FileInfo fi = new FileInfo(file);
         using (ExcelPackage p = new ExcelPackage())
         {
           var docs = p.Workbook;
@@ -1975,7 +1982,7 @@ namespace InventoryManagement
           {
             fi.MoveTo(string.Format("{0}\\{1}_{2}.xlsx", fi.Directory.FullName, fi.Name, System.DateTime.Now.Ticks.ToString()));
           }
-          fi = new FileInfo(f.SelectedFile);
+          fi = new FileInfo(file);
           p.SaveAs(fi);
         }
       }
