@@ -4,9 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using General;
-using Controls;
-using CommonControls;
 using Translation;
 
 namespace InventoryManagement
