@@ -44,6 +44,12 @@ namespace InventoryManagement
 
         public DialogResult ShowMessageBox(string title, string description, string message, DialogResult DefaultButton = DialogResult.OK, DialogResult SecondButton = DialogResult.None, DialogResult ThirdButton = DialogResult.None)
         {
+            // Command mode has nobody to answer: the message goes to the console.
+            if (ApplicationIntegration.Automation.Configuration.IsCommandMode)
+            {
+                Console.WriteLine("{0}: {1}", title, message);
+                return DefaultButton;
+            }
             frmMessage msg = new frmMessage(title, description, message, DefaultButton, SecondButton, ThirdButton);
             return msg.ShowDialog(this);
         }

@@ -992,6 +992,19 @@ namespace InventoryManagement
             }
         }
 
+        /// <summary>
+        /// Command mode: loads the file and imports it into the first vendor's product list as the
+        /// Import button does. True when the import succeeded.
+        /// </summary>
+        internal bool ImportFile(string file)
+        {
+            ImportFileName = file;
+            uiFileName.TextValue = file;
+            LoadGrid();
+            btnImport_Click(this, EventArgs.Empty);
+            return frmProgress != null && frmProgress.DialogResult == DialogResult.OK;
+        }
+
         #endregion
     }
 }
