@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DataValidation;
 using InventoryManagement;
 using CTL;
 using InventoryData;
@@ -628,6 +627,7 @@ namespace InventoryManagement
                             uiProduct_PartNumber.TextValue,
                             uiInventory_PurchaseUOM.TextValue));
                     // Returning here leaves both the item and the barcode rows untouched.
+                    this.DialogResult = DialogResult.None;
                     return;
                 }
             }

@@ -54,7 +54,7 @@ namespace Enterprise.Tests
 			return messages;
 		}
 
-		private static void FillCompanyForm(Form form, string companyName)
+		internal static void FillCompanyForm(Form form, string companyName)
 		{
 			Set(form, "uiCompanyName", companyName);
 			Set(form, "uiContactFirstName", "Ann");
