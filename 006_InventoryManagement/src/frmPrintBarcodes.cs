@@ -436,7 +436,6 @@ namespace InventoryManagement
                 }
 
                 ev.HasMorePages = nextGridRow < dt.Rows.Count;
-                ev.Graphics.Dispose();
             }
 
 
@@ -511,7 +510,6 @@ namespace InventoryManagement
                     }
                 }
 
-                ev.Graphics.Dispose();
             }
         }
         #endregion Inner Class

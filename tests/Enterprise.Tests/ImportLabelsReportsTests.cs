@@ -154,9 +154,11 @@ namespace Enterprise.Tests
 
 				// The page the print job asks for, drawn onto a bitmap: no printer is installed here.
 				object printer = Activator.CreateInstance(typeof(frmPrintBarcodes).GetNestedType("BarCodePrinter", BindingFlags.NonPublic), frm.dt, 1);
-				Graphics g = Graphics.FromImage(page);
-				g.Clear(Color.White);
-				Call(printer, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(0, 0, 1300, 900), new Rectangle(0, 0, 1300, 900), new PageSettings()));
+				using (Graphics g = Graphics.FromImage(page))
+				{
+					g.Clear(Color.White);
+					Call(printer, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(0, 0, 1300, 900), new Rectangle(0, 0, 1300, 900), new PageSettings()));
+				}
 
 				Assert.Equal(new[]
 				{
