@@ -1,4 +1,3 @@
-using CTL.ucLbl;
 using static InventoryData.Manager;
 using System;
 using System.Collections;
@@ -10,25 +9,14 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using ConfigurationSettings;
-using PerfectionInterface;
 using InventoryManagement.UIProvider;
 using InventoryManagement.Data;
-using InventoryManagement.Data.Report;
 using System.Drawing.Printing;
 using System.Web;
-using StateManagement;
 using System.Xml.Serialization;
-using InventoryManagement.BackgroundProc.Import;
-using InventoryManagement.ImportExport;
-using MixDll;
-using Sage.Translation;
-using ConfigurationSettings.UserInterface;
-using InventoryManagement.ReportEngine;
-using EPP;
 using RemoteFileDialog;
 using ApplicationIntegration;
 using InventoryData;
-using InventoryManagement.Data.Items;
 
 namespace InventoryManagement
 {
@@ -82,6 +70,7 @@ namespace InventoryManagement
 
             // With this tab removed, CurrentDataGrid never returns dgvProductInfo.
             this.tc.TabPages.Remove(this.tpProductInformation);
+            this.tc.SelectedIndex = 1; this.tc.SelectedIndex = 0; // Mono shows no page after the selected one is removed until the selection moves
 
             this.dgvInventory.Focus();
             dgvInventory.RowHeadersWidth = 25;
