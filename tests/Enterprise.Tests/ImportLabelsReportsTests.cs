@@ -173,7 +173,7 @@ namespace Enterprise.Tests
 			}
 		}
 
-		static void StockItem(string partNumber, decimal quantityOnHand, decimal myCost)
+		internal static void StockItem(string partNumber, decimal quantityOnHand, decimal myCost)
 		{
 			tblProduct product = Session.AccountData.CreateOrGetProduct("ACME", string.Empty, partNumber, "Clear 1L", string.Empty);
 			tblInventoryItem item = new tblInventoryItem

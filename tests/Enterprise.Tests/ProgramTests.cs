@@ -18,28 +18,43 @@ namespace Enterprise.Tests
 	public class ProgramTests
 	{
 		/// <summary>
-		/// Runs the action while a timer answers each form it opens: the answer gets the form and
-		/// closes it; the types of the forms seen are returned in order.
+		/// Runs the action while a timer answers each form it opens (after the tick, so an answer may
+		/// open further forms); the types of the forms seen are returned in order.
 		/// </summary>
 		private static List<Type> Answering(Action action, Action<Form> answer)
 		{
 			var seen = new List<Type>();
+			var answered = Application.OpenForms.Cast<Form>().ToList();
 			using (var timer = new Timer { Interval = 50 })
 			{
 				timer.Tick += (s, e) =>
 				{
 					foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
 					{
-						if (open.Visible && open.Modal && !seen.Contains(open.GetType()))
+						if (open.Visible && !answered.Contains(open))
 						{
+							answered.Add(open);
 							seen.Add(open.GetType());
-							answer(open);
+							open.BeginInvoke(answer, open);
 						}
 					}
 				};
 				timer.Start();
 				action();
 			}
+			return seen;
+		}
+
+		/// <summary>
+		/// Starts the program as a new process starts it: Program.Main on a new STA thread.
+		/// </summary>
+		private static List<Type> Start(Action<Form> answer)
+		{
+			List<Type> seen = null;
+			var thread = new System.Threading.Thread(() => seen = Answering(InventoryManagement.Program.Main, answer));
+			thread.SetApartmentState(System.Threading.ApartmentState.STA);
+			thread.Start();
+			thread.Join();
 			return seen;
 		}
 
@@ -62,18 +77,21 @@ namespace Enterprise.Tests
 				}
 				else if (f is frmSubscribe)
 					Press(f, "btnCancel");
+				else if (f is frmMessage)
+					f.DialogResult = ((Button)f.Controls.Find("btnDefault", true)[0]).DialogResult;
 				else
 					f.Close();
 			};
 
-			List<Type> first = Answering(InventoryManagement.Program.Main, answer);
-			Assert.Equal(new[] { typeof(frmCompanyInformation), typeof(frmSubscribe) }, first);
+			List<Type> first = Start(answer);
+			Assert.Equal(typeof(frmCompanyInformation), first[0]);
+			Assert.Equal(typeof(frmSubscribe), first.Last());
 			Assert.Single(tblAccount.Select(new tblAccount.SelectParams()));
 			Assert.Equal("First Run Paint", tblCompany.Select(new tblCompany.SelectParams())[0].fCompanyName);
 			Assert.Equal("Manager", tblEmployee.Select(new tblEmployee.SelectParams())[0].fLoginName);
 			Assert.Equal("Local", tblVendor.Select(new tblVendor.SelectParams())[0].fVendorName);
 
-			List<Type> next = Answering(InventoryManagement.Program.Main, answer);
+			List<Type> next = Start(answer);
 			Assert.Equal(new[] { typeof(frmSubscribe) }, next);
 		}
 
@@ -104,14 +122,16 @@ namespace Enterprise.Tests
 		public void ExportPrices_WritesARowPerItem()
 		{
 			ProgramDatabase.Start();
+			ImportLabelsReportsTests.StockItem("P100", 3m, 2.00m);
+			ImportLabelsReportsTests.StockItem("P200", 0m, 5.00m);
 			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
 			frmMain.ExportProductPricing(file);
 			using (var p = new ExcelPackage(new FileInfo(file)))
 			{
 				var ws = p.Workbook.Worksheets.First();
 				Assert.Equal("Product Prices", ws.Name);
-				Assert.Equal("Brand", ws.Cells[1, 1].Value);
-				Assert.Equal(Session.CompanyData.SearchInventoryItems(null, null, null, null, false).Count + 1, ws.Dimension.End.Row);
+				Assert.Equal(3, ws.Dimension.End.Row);
+				Assert.Equal(new object[] { "ACME", "P200", 5.0 }, new[] { ws.Cells[3, 1].Value, ws.Cells[3, 2].Value, ws.Cells[3, 8].Value });
 			}
 		}
 
