@@ -36,7 +36,7 @@ namespace InventoryManagement
             // 
             // TheBackButton
             // 
-            this.TheBackButton.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.TheBackButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.TheBackButton.BackColor = System.Drawing.Color.OrangeRed;
             this.TheBackButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.TheBackButton.DoubleHeight = false;
@@ -54,7 +54,7 @@ namespace InventoryManagement
             // 
             // TheHomeButton
             // 
-            this.TheHomeButton.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.TheHomeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.TheHomeButton.BackColor = System.Drawing.Color.DarkCyan;
             this.TheHomeButton.DoubleHeight = false;
             this.TheHomeButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -71,7 +71,7 @@ namespace InventoryManagement
             // 
             // TheSaveOrSelectButton
             // 
-            this.TheSaveOrSelectButton.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.TheSaveOrSelectButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.TheSaveOrSelectButton.BackColor = System.Drawing.Color.DarkGoldenrod;
             this.TheSaveOrSelectButton.DoubleHeight = false;
             this.TheSaveOrSelectButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

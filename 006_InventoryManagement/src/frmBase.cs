@@ -906,6 +906,8 @@ namespace InventoryManagement
         /// Centres the visible buttons with 5 px gaps and 5 px above the bottom edge. Two 120 px
         /// buttons in a 517 px client give 245 px, so left = 136. The top is 578-35 = 543. With no
         /// button visible, the gap term becomes -5, but nothing is placed.
+        /// The buttons are anchored Bottom|Left (not None): Mono's layout re-centres an unanchored
+        /// control against the padded display area and would lift them by Padding.Top / 2.
         /// </summary>
         protected void PositionButtons()
         {
