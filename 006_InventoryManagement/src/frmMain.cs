@@ -2077,7 +2077,7 @@ namespace InventoryManagement
             "Are you sure you want to disconnect to the business server?", DialogResult.Yes, DialogResult.No, DialogResult.None);
         if (fm.ShowDialog(this) == DialogResult.No)
           return;
-        ApplicationIntegration.ServerConfigure.Requests.SetServerInformation(null);
+        ApplicationIntegration.ServerConfigure.Requests.SetServerInformation?.Invoke(null);
         ApplicationIntegration.ServerConfigure.Requests.GetServerInformation = null;
         DisconnectedFromMixLogicBusinessServer = true;
         this.Logout();
@@ -2159,7 +2159,7 @@ namespace InventoryManagement
                 catch (Exception ex)
                 {
                   MessageBox.Show(this, ex.Message, (string)(trx)"MixLogic Business Server", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                  ApplicationIntegration.ServerConfigure.Requests.SetServerInformation(null);
+                  ApplicationIntegration.ServerConfigure.Requests.SetServerInformation?.Invoke(null);
                   ApplicationIntegration.ServerConfigure.Requests.GetServerInformation = null;
                   DisconnectedFromMixLogicBusinessServer = true;
                   this.Logout();

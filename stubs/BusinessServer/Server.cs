@@ -83,7 +83,7 @@ namespace BusinessServer
 				}
 				catch (Exception ex)
 				{
-					if (!(ex is EndOfStreamException))
+					if (!(ex is EndOfStreamException || ex is ThreadAbortException))
 						Console.WriteLine(ex.Message);
 				}
 			}

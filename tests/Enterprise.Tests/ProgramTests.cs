@@ -21,7 +21,7 @@ namespace Enterprise.Tests
 		/// Runs the action while a timer answers each form it opens (after the tick, so an answer may
 		/// open further forms); the types of the forms seen are returned in order.
 		/// </summary>
-		private static List<Type> Answering(Action action, Action<Form> answer)
+		internal static List<Type> Answering(Action action, Action<Form> answer)
 		{
 			var seen = new List<Type>();
 			var answered = Application.OpenForms.Cast<Form>().ToList();
@@ -48,7 +48,7 @@ namespace Enterprise.Tests
 		/// <summary>
 		/// Starts the program as a new process starts it: Program.Main on a new STA thread.
 		/// </summary>
-		private static List<Type> Start(Action<Form> answer)
+		internal static List<Type> Start(Action<Form> answer)
 		{
 			List<Type> seen = null;
 			var thread = new System.Threading.Thread(() => seen = Answering(InventoryManagement.Program.Main, answer));
@@ -58,9 +58,27 @@ namespace Enterprise.Tests
 			return seen;
 		}
 
-		private static void Press(Form form, string button)
+		internal static void Press(Form form, string button)
 		{
 			((Button)form.Controls.Find(button, true)[0]).PerformClick();
+		}
+
+		/// <summary>
+		/// Answers a first run: the company "First Run Paint" saved, the subscription form cancelled.
+		/// </summary>
+		internal static void AnswerFirstRun(Form f)
+		{
+			if (f is frmCompanyInformation)
+			{
+				SettingsTests.FillCompanyForm(f, "First Run Paint");
+				Press(f, "btnSave");
+			}
+			else if (f is frmSubscribe)
+				Press(f, "btnCancel");
+			else if (f is frmMessage)
+				f.DialogResult = ((Button)f.Controls.Find("btnDefault", true)[0]).DialogResult;
+			else
+				f.Close();
 		}
 
 		[Fact]
@@ -68,20 +86,7 @@ namespace Enterprise.Tests
 		{
 			SQLiteServerLayer.CloseConnections();
 			File.Delete(Path.Combine(ConfigurationSettings.FilesAndFolders.UserDatabaseFolder, "SupplyLogic.db"));
-			Action<Form> answer = f =>
-			{
-				if (f is frmCompanyInformation)
-				{
-					SettingsTests.FillCompanyForm(f, "First Run Paint");
-					Press(f, "btnSave");
-				}
-				else if (f is frmSubscribe)
-					Press(f, "btnCancel");
-				else if (f is frmMessage)
-					f.DialogResult = ((Button)f.Controls.Find("btnDefault", true)[0]).DialogResult;
-				else
-					f.Close();
-			};
+			Action<Form> answer = AnswerFirstRun;
 
 			List<Type> first = Start(answer);
 			Assert.Equal(typeof(frmCompanyInformation), first[0]);
