@@ -124,6 +124,28 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void MainWindow_MenuItemsLeadToTheirJobs()
+		{
+			ProgramDatabase.Start();
+			using (var main = new frmMain())
+			{
+				main.Show();
+				var opened = new Dictionary<string, Type>();
+				var titles = new List<string>();
+				foreach (string handler in new[] { "checkForUpdateToolStripMenuItem_Click", "btnLORRETORLogic_Click", "ybAdvancedColorSearch_Click", "importProductsToolStripMenuItem_Click", "printBarcodeLabelsToolStripMenuItem_Click" })
+				{
+					var method = typeof(frmMain).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+					opened[handler] = Answering(() => method.Invoke(main, new object[] { null, EventArgs.Empty }), f => { titles.Add(f.Text); f.Close(); }).FirstOrDefault();
+				}
+				Assert.Equal(typeof(frmCheckForUpdate), opened["checkForUpdateToolStripMenuItem_Click"]);
+				Assert.Equal(typeof(frmLORRETORTrial), opened["btnLORRETORLogic_Click"]);
+				Assert.Contains("MixLogic - Advanced Color Search", titles);
+				Assert.Equal(typeof(frmImportProducts), opened["importProductsToolStripMenuItem_Click"]);
+				Assert.Equal(typeof(frmPrintBarcodes), opened["printBarcodeLabelsToolStripMenuItem_Click"]);
+			}
+		}
+
+		[Fact]
 		public void ExportPrices_WritesARowPerItem()
 		{
 			ProgramDatabase.Start();
