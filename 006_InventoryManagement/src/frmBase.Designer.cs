@@ -38,7 +38,6 @@ namespace InventoryManagement
             // 
             this.TheBackButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.TheBackButton.BackColor = System.Drawing.Color.OrangeRed;
-            this.TheBackButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.TheBackButton.DoubleHeight = false;
             this.TheBackButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.TheBackButton.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -723,13 +723,42 @@ namespace InventoryManagement
                         return false;
                     }
                 }
-                // Setting a non-None DialogResult on a modal form closes it, so a successful check
-                // ends the dialog.
-                this.DialogResult = DialogResult.OK;
+                // A non-None DialogResult closes a modal form once the click is over, so a
+                // successful check ends the dialog after the caller has saved.
+                SetDialogResult(DialogResult.OK);
                 return true;
             }
             this.DialogResult = DialogResult.None;
             return false;
+        }
+
+        private static readonly System.Reflection.FieldInfo MonoDialogResult = Type.GetType("Mono.Runtime") == null ? null :
+            typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        /// <summary>
+        /// Sets DialogResult as .NET does: a modal form closes once the click is over, unless the
+        /// click has set it back to None by then. Mono closes a modal form as soon as the result
+        /// is set, before the rest of the click (a save, or a refusal) has run; there the result
+        /// is stored and the form closed when no dialog opened after it is still showing.
+        /// </summary>
+        protected void SetDialogResult(DialogResult result)
+        {
+            if (MonoDialogResult == null || !Modal)
+            {
+                this.DialogResult = result;
+                return;
+            }
+            MonoDialogResult.SetValue(this, result);
+            Timer afterClick = new Timer() { Interval = 1 };
+            afterClick.Tick += (sender, e) =>
+            {
+                if (Visible && Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal) != this)
+                    return;
+                afterClick.Dispose();
+                if (Visible && DialogResult != DialogResult.None)
+                    DialogResult = DialogResult;
+            };
+            afterClick.Start();
         }
 
         private bool CheckDataIsValid(Control ContainerControl)
@@ -824,7 +853,7 @@ namespace InventoryManagement
 
         private void TheBackButton_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.Cancel;
+            SetDialogResult(DialogResult.Cancel);
             this.Close();
         }
 
@@ -833,9 +862,8 @@ namespace InventoryManagement
         /// </summary>
         private void TheHomeButton_Click(object sender, EventArgs e)
         {
-            this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            SetDialogResult(DialogResult.Cancel);
             Form obj = this;
-            obj.DialogResult = DialogResult.Cancel;
             obj.Close();
             obj = obj.Owner;
             // Closes each owner up the chain but stops at the form that has no owner. With A

@@ -106,7 +106,6 @@ namespace InventoryManagement
 			// 
 			// TheSaveOrSelectButton
 			// 
-			this.TheSaveOrSelectButton.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.TheSaveOrSelectButton.Location = new System.Drawing.Point(184, 193);
 			this.TheSaveOrSelectButton.Click += new System.EventHandler(this.TheSaveOrSelectButton_Click);
 			// 

@@ -103,7 +103,6 @@ namespace InventoryManagement
             // 
             this.btnImport.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.btnImport.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(236)))), ((int)(((byte)(24)))));
-            this.btnImport.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnImport.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnImport.ForeColor = System.Drawing.Color.Black;
             this.btnImport.Location = new System.Drawing.Point(464, 16);

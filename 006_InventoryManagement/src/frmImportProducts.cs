@@ -334,6 +334,7 @@ namespace InventoryManagement
 
         private void btnImport_Click(object sender, EventArgs e)
         {
+            SetDialogResult(DialogResult.OK);
             if( dgvProducts.Rows.Count == 0 )
             {
                 return;
@@ -402,8 +403,8 @@ namespace InventoryManagement
                 else
                 {
                     ShowMessageBox("Product Import Failed", "The products have not been imported into your system.", ErrorMessage, DialogResult.OK, DialogResult.None, DialogResult.None);
-                    // btnImport has DialogResult OK in the designer, which would close the form on
-                    // the click. Resetting it to None keeps the form open after a failed import.
+                    // The click set DialogResult OK, which would close the form once it is over.
+                    // Resetting it to None keeps the form open after a failed import.
                     this.DialogResult = DialogResult.None;
                 }
             }

@@ -1403,6 +1403,7 @@ namespace InventoryManagement
       else
       {
         this.SetLogoutButtonText();
+        lblUser.Text = Session.LoginEmployee.fLoginName;
         btnLogout.Visible = true;
       }
       // Same single-employee, no-password rule as DoLogin: Logout stays hidden.

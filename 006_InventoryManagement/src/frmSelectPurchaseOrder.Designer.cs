@@ -284,7 +284,6 @@ namespace InventoryManagement
             // 
             this.btnOpen.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.btnOpen.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(236)))), ((int)(((byte)(24)))));
-            this.btnOpen.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOpen.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnOpen.ForeColor = System.Drawing.Color.Black;
             this.btnOpen.Location = new System.Drawing.Point(360, 16);

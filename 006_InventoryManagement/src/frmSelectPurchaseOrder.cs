@@ -302,9 +302,7 @@ namespace InventoryManagement
 			}
 			else
 			{
-				// btnOpen has DialogResult OK in the designer, so the form is already set to close
-				// before this handler runs. Resetting it to None keeps the dialog open when no row
-				// is selected.
+				// None keeps the dialog open when no row is selected.
 				DialogResult = DialogResult.None;
 			}
 		}

@@ -423,7 +423,6 @@ namespace InventoryManagement
             // btnOK
             // 
             this.btnOK.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(236)))), ((int)(((byte)(24)))));
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnOK.ForeColor = System.Drawing.Color.Black;
             this.btnOK.Location = new System.Drawing.Point(255, 16);
@@ -598,8 +597,7 @@ namespace InventoryManagement
             {
                 ShowMessageBox("Invalid Subscription Code", "The subscription code is a long and complicated sequence of characters.  Check to be sure the code is correct.  Also, make sure the date/time on your computer is accurate.", "The system is not accepting the code you have entered.  Please verify the code and try again.", DialogResult.OK);
 
-                // Without this, the Save button's DialogResult of OK would close the dialog after
-                // the message. None keeps it open for another try.
+                // None keeps the dialog open for another try.
                 this.DialogResult = DialogResult.None;
                 return;
             }

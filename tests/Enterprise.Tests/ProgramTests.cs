@@ -86,7 +86,19 @@ namespace Enterprise.Tests
 		{
 			SQLiteServerLayer.CloseConnections();
 			File.Delete(Path.Combine(ConfigurationSettings.FilesAndFolders.UserDatabaseFolder, "SupplyLogic.db"));
-			Action<Form> answer = AnswerFirstRun;
+			// The first Save leaves the company name empty: the refused form stays open with what
+			// was typed, and is saved by a later click once the name is filled in.
+			Action<Form> answer = f =>
+			{
+				if (!(f is frmCompanyInformation))
+					AnswerFirstRun(f);
+				else
+				{
+					SettingsTests.FillCompanyForm(f, "");
+					Press(f, "btnSave");
+					f.BeginInvoke(new Action<Form>(AnswerFirstRun), f);
+				}
+			};
 
 			List<Type> first = Start(answer);
 			Assert.Equal(typeof(frmCompanyInformation), first[0]);
@@ -130,6 +142,7 @@ namespace Enterprise.Tests
 			using (var main = new frmMain())
 			{
 				main.Show();
+				Assert.Equal("Manager", ((StatusStrip)main.Controls.Find("ssBottom", true)[0]).Items["lblUser"].Text);
 				var opened = new Dictionary<string, Type>();
 				var titles = new List<string>();
 				foreach (string handler in new[] { "checkForUpdateToolStripMenuItem_Click", "btnLORRETORLogic_Click", "ybAdvancedColorSearch_Click", "importProductsToolStripMenuItem_Click", "printBarcodeLabelsToolStripMenuItem_Click" })

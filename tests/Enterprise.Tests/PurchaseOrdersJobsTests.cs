@@ -152,6 +152,56 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void NewJob_ARefusedJobNumberKeepsItsDialog_AndTheSavedJobClosesWithoutAnotherQuestion()
+		{
+			tblInventoryItem item = Item("P4", "5001");
+			CompanySettings settings = new CompanySettings(Session.LoginCompany);
+			settings.PromptForJobNumber = settings.RequireJobNumber = true;
+			settings.AutomaticallyAssignJobNumber = false;
+			var messages = new List<string>();
+			int selections = 0;
+			using (var main = new frmMain())
+			{
+				main.Show();
+				// Inventory Out as modal dialogs, answered as a user clicks: a later click comes in
+				// a later message.
+				ProgramTests.Answering(() => typeof(frmMain).GetMethod("StartJobEntry", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null), f =>
+				{
+					if (f is frmMessage)
+					{
+						messages.Add(Field<string>(f, "title"));
+						f.DialogResult = ((Button)f.Controls.Find("btnDefault", true)[0]).DialogResult;
+					}
+					else if (f is frmSelectJob)
+						ProgramTests.Press(f, selections++ == 0 ? "btnNew" : "TheBackButton");
+					else if (f is frmEnterJobNumberDescription)
+					{
+						ProgramTests.Press(f, "TheSaveOrSelectButton");
+						f.BeginInvoke(new Action(() =>
+						{
+							Field<CTL.ucLbl>(f, "uiJobNumber").TextValue = "17";
+							Field<CTL.ucDdl>(f, "uiJobDescription").TextValue = "Door";
+							ProgramTests.Press(f, "TheSaveOrSelectButton");
+						}));
+					}
+					else if (f is frmJob)
+					{
+						((frmJob)f).AddLineItem(1m, item.InventoryItemId.Value);
+						// A click moves the focus to Save, which ends the quantity's edit first.
+						f.ActiveControl = f.Controls.Find("btnSave", true)[0];
+						ProgramTests.Press(f, "btnSave");
+					}
+					else
+						f.Close();
+				});
+			}
+			Assert.Equal(new[] { "Required Information Missing", "Confirm Save" }, messages);
+			tblJob saved = tblJob.SelectFirst();
+			Assert.Equal("17", saved.fJobNumber);
+			Assert.Single(tblJobLineItem.Select(new { fkJobId = saved.JobId }));
+		}
+
+		[Fact]
 		public void BarcodeFile_AddsTheCountOfEachKnownCode_AndListsTheUnknownOnes()
 		{
 			tblInventoryItem item = Item("P2", "3001");

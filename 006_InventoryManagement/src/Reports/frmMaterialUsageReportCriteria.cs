@@ -199,8 +199,7 @@ namespace InventoryManagement.Reports
 
                 ReportViewer.Show();
 
-                // btnSubmit carries DialogResult.OK, so resetting it to None keeps this criteria
-                // dialog open after the report is shown.
+                // None keeps this criteria dialog open after the report is shown.
                 this.DialogResult = DialogResult.None;
             }
             else 
