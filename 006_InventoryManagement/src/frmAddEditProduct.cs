@@ -717,14 +717,14 @@ namespace InventoryManagement
                                 }
                             }
                         }
-                        // A barcode already used as some product's primary barcode also blocks the
-                        // save.
-                        if (Manager.tblProduct.Select(new Manager.tblProduct.SelectParams { fBarcode = row.Barcode }).Count > 0)
+                        // A barcode already used as some item's primary barcode, stored with the
+                        // inventory item, also blocks the save.
+                        if (Manager.SearchInventoryItems.Select(new Manager.SearchInventoryItems.SelectParams { fBarcode = row.Barcode }).Count > 0)
                         {
-                            Manager.tblProduct.SelectParams p = new Manager.tblProduct.SelectParams();
+                            Manager.SearchInventoryItems.SelectParams p = new Manager.SearchInventoryItems.SelectParams();
                             p.fBarcode = row.Barcode;
-                            List<Manager.tblProduct> result = Manager.tblProduct.Select(p);
-                            foreach (Manager.tblProduct x in result)
+                            List<Manager.SearchInventoryItems> result = Manager.SearchInventoryItems.Select(p);
+                            foreach (Manager.SearchInventoryItems x in result)
                             {
                                 resultMessage = String.Format("This barcode is already a primary barcode for part number: {0}", x.fPartNumber);
                                 allowSave = false;
@@ -769,12 +769,12 @@ namespace InventoryManagement
                                 }
                             }
                         }
-                        if (Manager.tblProduct.Select(new Manager.tblProduct.SelectParams { fBarcode = row.Barcode }).Count > 0)
+                        if (Manager.SearchInventoryItems.Select(new Manager.SearchInventoryItems.SelectParams { fBarcode = row.Barcode }).Count > 0)
                         {
-                            Manager.tblProduct.SelectParams p = new Manager.tblProduct.SelectParams();
+                            Manager.SearchInventoryItems.SelectParams p = new Manager.SearchInventoryItems.SelectParams();
                             p.fBarcode = row.Barcode;
-                            List<Manager.tblProduct> result = Manager.tblProduct.Select(p);
-                            foreach (Manager.tblProduct x in result)
+                            List<Manager.SearchInventoryItems> result = Manager.SearchInventoryItems.Select(p);
+                            foreach (Manager.SearchInventoryItems x in result)
                             {
                                 resultMessage = String.Format("This barcode is already a primary barcode for part number: {0}", x.fPartNumber);
                                 allowSave = false;

@@ -773,6 +773,7 @@ namespace InventoryManagement
             foreach (Control c in lst)
             {
                 ICTL.ITextControl itc = c as CTL.ITextControl;
+                CTL.ucDdl ddl = c as CTL.ucDdl;
                 if (itc != null)
                 {
                     if (itc.Required && IsEmptyText(itc))
@@ -794,6 +795,14 @@ namespace InventoryManagement
 
                         return false;
                     }
+                }
+                else if (ddl != null && ddl.Required && string.IsNullOrWhiteSpace(ddl.TextValue))
+                {
+                    // A drop-down is no ITextControl, but a required one left empty is refused too.
+                    ShowMessage_OK_RequiredInformation(string.Format(DataErrorMessages.GetErrorMessage(eError.GenericRequired), ddl.Caption));
+                    SwitchTabs(c);
+                    c.Focus();
+                    return false;
                 }
                 else if (c.Controls.Count > 0)
                 {

@@ -523,7 +523,7 @@ namespace InventoryManagement
 
                   string app = string.Compare(bc.fSellUnitOfMeasure, bc.fPurchaseUnitOfMeasure, true) == 0 ? bc.fPurchaseUnitOfMeasure : bc.fPurchaseUnitOfMeasure + " / " + bc.fSellUnitOfMeasure;
                   if (bc.fQuantityRepresented > CaseQty)
-                    app = "CASE";
+                    app = "Case " + bc.fQuantityRepresented.Value.ToString("N0");
                   f.dt.AddBarcodeInfoRow(bc.ProductId, true, bc.fBrandDescription, bc.fPartNumber,
                      bc.fProductDescription, bc.fAlternateBarCode, bc.fQuantityRepresented.Value, app, true);
                 }

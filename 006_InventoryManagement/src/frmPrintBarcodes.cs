@@ -395,6 +395,9 @@ namespace InventoryManagement
 
                                 using (Bitmap dummy = new Bitmap(50, 50))
                                 {
+                                    // libgdiplus gives a new Bitmap 0 dpi, where Windows gives 96.
+                                    if (dummy.HorizontalResolution == 0)
+                                        dummy.SetResolution(96, 96);
                                     using (Font labelFont = new System.Drawing.Font("Arial", 8))
                                     {
                                         barcodeData.LabelFont = labelFont;
@@ -409,7 +412,9 @@ namespace InventoryManagement
                                             ev.Graphics.PageUnit = GraphicsUnit.Inch;
                                             PointF point = new PointF(Convert.ToSingle(leftMargin + col_number * horizontalPitch), Convert.ToSingle(topMargin + row_number * verticalPitch));
 
-                                            ev.Graphics.DrawImage(barcodeImage, point);
+                                            // At the image's size in inches: libgdiplus draws nothing for a point
+                                            // alone in inch units.
+                                            ev.Graphics.DrawImage(barcodeImage, new RectangleF(point.X, point.Y, barcodeImage.Width / barcodeImage.HorizontalResolution, barcodeImage.Height / barcodeImage.VerticalResolution));
                                             StringFormat format = new StringFormat();
                                             format.Alignment = StringAlignment.Center;
                                             // Brand and part number go just under the image: its
@@ -478,6 +483,9 @@ namespace InventoryManagement
 
                         using (Bitmap dummy = new Bitmap(50, 50))
                         {
+                            // libgdiplus gives a new Bitmap 0 dpi, where Windows gives 96.
+                            if (dummy.HorizontalResolution == 0)
+                                dummy.SetResolution(96, 96);
                             using (Font labelFont = new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Bold))
                             {
                                 barcodeData.LabelFont = labelFont;
@@ -495,7 +503,7 @@ namespace InventoryManagement
                                     // centred under the image area.
                                     ev.Graphics.DrawString(string.Format("{0}\r\n{1}\r\n{2} {3} {4}", barcode, description, brand, partNumber, uom), labelFont, Brushes.Black, new System.Drawing.RectangleF(point.X, point.Y + (barcodeImage.Height / barcodeImage.VerticalResolution), barcodeImage.Width / barcodeImage.HorizontalResolution, labelFont.Height), format);
 
-                                    ev.Graphics.DrawImage(barcodeImage, point);
+                                    ev.Graphics.DrawImage(barcodeImage, new RectangleF(point.X, point.Y, barcodeImage.Width / barcodeImage.HorizontalResolution, barcodeImage.Height / barcodeImage.VerticalResolution));
                                 }
                             }
                         }

@@ -68,6 +68,9 @@ namespace BarcodeLib
 			}
 
 			Bitmap image = new Bitmap(width, height);
+			// libgdiplus gives a new Bitmap 0 dpi, where Windows gives 96.
+			if (image.HorizontalResolution == 0)
+				image.SetResolution(96, 96);
 			using (Graphics g = Graphics.FromImage(image))
 			using (Brush fore = new SolidBrush(foreColor))
 			{

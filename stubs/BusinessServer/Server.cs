@@ -177,7 +177,7 @@ namespace BusinessServer
 				using (Stream s = typeof(Server).Assembly.GetManifestResourceStream("BusinessServer.SupplyLogic.sql"))
 				using (StreamReader sr = new StreamReader(s))
 					Schema = sr.ReadToEnd();
-			// Every statement is CREATE ... IF NOT EXISTS: a new or uploaded file gets the tables it lacks.
+			// Every statement creates or inserts only what is missing: a new or uploaded file gets the tables it lacks.
 			using (SqliteCommand cmd = new SqliteCommand(Schema, connection))
 				cmd.ExecuteNonQuery();
 			return connection;

@@ -173,6 +173,61 @@ namespace Enterprise.Tests
 			}
 		}
 
+		[Fact]
+		public void PrintBarcodeLabels_ListsEachItemsBarcodeWithItsUnits_AndEachAlternateAsACase()
+		{
+			ProgramDatabase.Start();
+			foreach (string part in new[] { "P1", "P2" })
+			{
+				tblInventoryItem item = Session.CompanyData.InitializedInventoryItem();
+				item.fkProduct = Session.AccountData.CreateOrGetProduct("ACME", "Clears", part, "Clear 1L", string.Empty);
+				item.fkDefaultVendor = Session.CompanyData.ListOfSelectedVendors().Single();
+				item.fkInventoryItemStatus = Session.AccountData.CreateOrGetInventoryItemStatus("Active");
+				item.fBarcode = part == "P1" ? "1001" : "2002";
+				item.Commit();
+				if (part == "P2")
+					tblProductAlternateBarcode.Insert(item.fkProductId, "2012", part, "Clear 1L", 12);
+			}
+			List<string> labels = new List<string>();
+			using (frmMain main = new frmMain())
+			{
+				main.Show();
+				// Management › Print Barcode Labels
+				ProgramTests.Answering(() => typeof(frmMain).GetMethod("StartTools_PrintBarCodes", Private).Invoke(main, null), f =>
+				{
+					if (f is frmPrintBarcodes)
+						labels.AddRange(((frmPrintBarcodes)f).dt.Cast<InventoryManagement.DataSets.dsBarCodePrint.BarcodeInfoRow>().Select(r => r.fBarcode + " " + r.fUOM));
+					f.Close();
+				});
+			}
+			Assert.Equal(new[] { "1001 Each", "2002 Each", "2012 Case 12" }, labels);
+		}
+
+		[Fact]
+		public void LabelPage_SizesUpcAAndInterleaved2of5LabelsAtTheScreensResolution()
+		{
+			using (frmPrintBarcodes frm = new frmPrintBarcodes())
+			using (Bitmap page = new Bitmap(1300, 900))
+			{
+				frm.dt.AddBarcodeInfoRow(1, true, "ACME", "P100", "Primer", "036000291452", 0m, "EA", true);
+				frm.dt.AddBarcodeInfoRow(2, true, "ACME", "P200", "Clear", "123456", 0m, "EA", true);
+				page.SetResolution(100, 100);
+
+				// The label image is as many pixels as a new Bitmap's resolution times its inches.
+				object printer = Activator.CreateInstance(typeof(frmPrintBarcodes).GetNestedType("BarCodePrinter", BindingFlags.NonPublic), frm.dt, 1);
+				using (Graphics g = Graphics.FromImage(page))
+				{
+					g.Clear(Color.White);
+					Call(printer, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(0, 0, 1300, 900), new Rectangle(0, 0, 1300, 900), new PageSettings()));
+				}
+
+				Assert.Empty((List<string>)Field(printer, "lstInvalidBarcodes"));
+				Func<int, int> darkPixels = slot => Enumerable.Range(0, 147).SelectMany(x => Enumerable.Range(0, 79), (x, y) => page.GetPixel(318 + slot * 399 + x, 753 + y)).Count(c => c.R < 128);
+				Assert.True(darkPixels(0) > 1000);
+				Assert.True(darkPixels(1) > 1000);
+			}
+		}
+
 		internal static void StockItem(string partNumber, decimal quantityOnHand, decimal myCost)
 		{
 			tblProduct product = Session.AccountData.CreateOrGetProduct("ACME", string.Empty, partNumber, "Clear 1L", string.Empty);

@@ -22,7 +22,6 @@ namespace Enterprise.Tests
 		public ProductMaintenanceTests()
 		{
 			ProgramDatabase.Start();
-			new tblUOM(Session.LoginAccount.AccountId, "EA", "Each", "Each", 1, "Count", 0).Commit();
 		}
 
 		public void Dispose()
@@ -44,6 +43,8 @@ namespace Enterprise.Tests
 				Get<ITextControl>(dialog, "uiProduct_PartNumber").TextValue = "P100";
 				Get<ucLbl>(dialog, "uiProduct_Description").TextValue = "Gray primer";
 				Get<ucDdl>(dialog, "uiProduct_DefaultVendor").SelectedItem = "Local";
+				// The new database offers the units the program ships with.
+				Get<ucDdl>(dialog, "uiInventory_PurchaseUOM").SelectedItem = "Each";
 				Get<StandardButton>(dialog, "btnSave").PerformClick();
 				return true;
 			}))
@@ -58,6 +59,7 @@ namespace Enterprise.Tests
 			tblInventoryItem item = tblInventoryItem.Select(new tblInventoryItem.SelectParams { fkProductId = product.ProductId }).Single();
 			Assert.Equal(Session.LoginCompany.CompanyId, item.fkCompanyId);
 			Assert.Equal("Local", item.fkDefaultVendor.fVendorName);
+			Assert.Equal("Each", item.fPurchaseUnitOfMeasure);
 		}
 
 		[Fact]
@@ -170,6 +172,56 @@ namespace Enterprise.Tests
 			}
 			Assert.True(stayedOpen);
 			Assert.Single(Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems"));
+		}
+
+		[Fact]
+		public void AddProduct_RequiredBrandLeftEmpty_IsRefused()
+		{
+			bool stayedOpen = false;
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			using (ModalDriver driver = new ModalDriver(f =>
+			{
+				frmAddEditProduct dialog = f as frmAddEditProduct;
+				if (dialog == null) return false;
+				Get<ITextControl>(dialog, "uiProduct_PartNumber").TextValue = "P100";
+				Get<ucLbl>(dialog, "uiProduct_Description").TextValue = "Gray primer";
+				Get<ucDdl>(dialog, "uiProduct_DefaultVendor").SelectedItem = "Local";
+				Get<StandardButton>(dialog, "btnSave").PerformClick();
+				stayedOpen = dialog.DialogResult == DialogResult.None;
+				dialog.DialogResult = DialogResult.Cancel;
+				return true;
+			}))
+			{
+				Call(pm, "tsbAddNewProduct_Click");
+				Assert.Contains(driver.Messages, m => m.StartsWith("A required field is missing information."));
+			}
+			Assert.True(stayedOpen);
+			Assert.Empty(Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems"));
+		}
+
+		[Fact]
+		public void EditProduct_AlternateBarcodeThatIsAnotherItemsBarcode_IsRefused()
+		{
+			Item("P1", 0);
+			// Product Maintenance stores an item's barcode with the item, not with the product.
+			tblInventoryItem other = Item("P2", 0);
+			other.fBarcode = "7001";
+			other.Commit();
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			using (ModalDriver driver = new ModalDriver(f =>
+			{
+				frmAddEditProduct dialog = f as frmAddEditProduct;
+				if (dialog == null) return false;
+				Get<dsProductAlternateBarcode>(dialog, "ProductBarcodes").ProductBarcode.AddProductBarcodeRow("7001", "P1", "Part", 12, 0);
+				Get<StandardButton>(dialog, "btnSave").PerformClick();
+				dialog.DialogResult = DialogResult.Cancel;
+				return true;
+			}))
+			{
+				Call(pm, "tspEditProduct_Click");
+				Assert.Contains("This barcode is already a primary barcode for part number: P2", driver.Messages);
+			}
+			Assert.Empty(tblProductAlternateBarcode.Select(new tblProductAlternateBarcode.SelectParams { fBarcode = "7001" }));
 		}
 
 		[Fact]

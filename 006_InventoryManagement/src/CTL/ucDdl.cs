@@ -6,7 +6,7 @@ namespace CTL
 	/// <summary>
 	/// A caption above a drop-down list. Items show their text (translated for a
 	/// MCTL.TranslationItemValue); SelectedItem, TextValue and Text give and take the untranslated
-	/// value. Not an ITextControl, so frmBase.IsDataValid passes over it.
+	/// value. Not an ITextControl: frmBase.IsDataValid checks a required one on its own.
 	/// </summary>
 	public class ucDdl : UserControl
 	{

@@ -18,7 +18,7 @@ namespace InventoryData
 			using (Stream s = Assembly.GetExecutingAssembly().GetManifestResourceStream("InventoryData.SupplyLogic.sql"))
 			using (StreamReader sr = new StreamReader(s))
 				script = sr.ReadToEnd();
-			// Every statement is CREATE ... IF NOT EXISTS, so an existing file keeps its rows.
+			// Every statement creates or inserts only what is missing, so an existing file keeps its rows.
 			Db.Execute(script);
 		}
 	}

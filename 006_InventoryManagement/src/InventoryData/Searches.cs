@@ -228,9 +228,9 @@ namespace InventoryData
 		}
 
 		/// <summary>
-		/// The barcodes of each stock item: its own (or its product's) barcode, with one row per
-		/// alternate barcode of the product carrying that barcode and the quantity it represents
-		/// (both null when the product has no alternate barcode).
+		/// The barcodes of each stock item, one row per barcode: first its own (or its product's)
+		/// barcode with quantity 1 and no alternate barcode, then one row per alternate barcode of
+		/// the product carrying that barcode and the quantity it represents.
 		/// </summary>
 		public class SearchBarCodes
 		{
@@ -250,7 +250,9 @@ namespace InventoryData
 					+ " COALESCE(NULLIF(ii.fBarcode, ''), p.fBarcode) AS fBarcode, ab.fBarcode AS fAlternateBarCode, ab.fQuantityRepresented,"
 					+ " ii.fPurchaseUnitOfMeasure, ii.fSellUnitOfMeasure"
 					+ InventoryItemJoins
-					+ " LEFT JOIN tblProductAlternateBarcode ab ON ab.fkProductId = p.ProductId", "p.fPartNumber, ii.InventoryItemId, ab.ProductAlternateBarcodeId",
+					+ " JOIN (SELECT ProductId AS fkProductId, NULL AS fBarcode, 1 AS fQuantityRepresented, 0 AS ProductAlternateBarcodeId FROM tblProduct"
+					+ " UNION ALL SELECT fkProductId, fBarcode, fQuantityRepresented, ProductAlternateBarcodeId FROM tblProductAlternateBarcode) ab"
+					+ " ON ab.fkProductId = p.ProductId", "p.fPartNumber, ii.InventoryItemId, ab.ProductAlternateBarcodeId",
 					"ii.InventoryItemId = @InventoryItemId", p.InventoryItemId,
 					"ii.fDeleted = @fDeleted", p.fDeleted,
 					"p.fPartNumber = @fPartNumber", p.fPartNumber);

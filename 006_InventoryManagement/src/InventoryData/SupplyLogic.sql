@@ -1,6 +1,6 @@
 -- The SupplyLogic schema: one table per InventoryData.Manager record (keys XId, ids fkYId,
 -- dates as INTEGER ticks, money and quantities NUMERIC, flags INTEGER 0/1).
--- Applied on every start: every statement is CREATE ... IF NOT EXISTS.
+-- Applied on every start: every statement is CREATE ... IF NOT EXISTS, or inserts only what is missing.
 CREATE TABLE IF NOT EXISTS tblAccount (AccountId INTEGER PRIMARY KEY AUTOINCREMENT, fkCreatedByAccountId INTEGER, fkPrimaryCompanyId INTEGER, fAccountDescription TEXT, fAccountNumber TEXT, fActive INTEGER, fLoginPassword TEXT, fBackOrderStatus TEXT, fApplicableTax TEXT, fIsVendor INTEGER);
 CREATE TABLE IF NOT EXISTS tblAlternateProduct (AlternateProductId INTEGER PRIMARY KEY AUTOINCREMENT, fkCreatedByAccountId INTEGER, fkOriginalProductId INTEGER, fkAlternateProductId INTEGER);
 CREATE TABLE IF NOT EXISTS tblBillTo (BillToId INTEGER PRIMARY KEY AUTOINCREMENT, fkCompanyId INTEGER, fkContactInformationId INTEGER, fBillToName TEXT);
@@ -41,3 +41,6 @@ CREATE TABLE IF NOT EXISTS tblVendor (VendorId INTEGER PRIMARY KEY AUTOINCREMENT
 CREATE TABLE IF NOT EXISTS tblVendorContact (VendorContactId INTEGER PRIMARY KEY AUTOINCREMENT, fkCreatedByAccountId INTEGER, fkVendorId INTEGER, fkContactInformationId INTEGER);
 CREATE TABLE IF NOT EXISTS tblVendorProductList (VendorProductListId INTEGER PRIMARY KEY AUTOINCREMENT, fkCreatedByAccountId INTEGER, fkVendorId INTEGER, fVendorProductListDescription TEXT);
 CREATE TABLE IF NOT EXISTS tblVendorProductListProducts (VendorProductListProductsId INTEGER PRIMARY KEY AUTOINCREMENT, fkVendorProductListId INTEGER, fkProductId INTEGER, fReferenceCost NUMERIC, fReferencePrice NUMERIC, fMinimumPurchaseQuantity NUMERIC, fPurchaseUnitOfMeasure TEXT, fMinimumSellQuantity NUMERIC, fSellUnitOfMeasure TEXT, fNumberOfSellUnitsPerPurchaseUnit NUMERIC);
+-- The global unit of measure (no account) that the code names: "Each", the unit of a new item.
+INSERT INTO tblUOM (fAbbreviation, fDescription, fPluralDescription, fConversionFactor, fSortOrder)
+	SELECT 'EA', 'Each', 'Each', '1', 0 WHERE NOT EXISTS (SELECT 1 FROM tblUOM WHERE fkCreatedByAccountId IS NULL AND fDescription = 'Each');
