@@ -74,6 +74,10 @@ namespace InventoryManagement
 		public frmEditPurchaseOrder(tblVendor vendor, bool automatic, bool viewOnly, SearchPurchaseOrders purchaseOrder)
 		{
 			InitializeComponent();
+			// The title and description resources of this form are placeholders, so they are set here.
+			TopTitle = "Purchase Order";
+			TopDescription = "The products ordered from the vendor.  Save the order as a draft, submit it, or receive what has arrived.";
+			Text = FormTitlesDescriptions.WindowTitleBarText;
 			if (!DesignMode)
 			{
 				Vendor = vendor;

@@ -966,11 +966,10 @@ namespace InventoryManagement
             if (e.RowIndex >= 0 && e.RowIndex < dgvLineItems.Rows.Count)
             {
                 dsJobLineItems.JobLineItemsRow prev = null;
-                // Uses the table index to match the grid row, which assumes the grid shows rows in
-                // table order. The columns are not sortable, which keeps that true.
-                dsJobLineItems.JobLineItemsRow cur = LineItems.JobLineItems[e.RowIndex];
+                // The rows the grid shows, which leave out deleted lines that the table still holds.
+                dsJobLineItems.JobLineItemsRow cur = ((DataRowView)dgvLineItems.Rows[e.RowIndex].DataBoundItem).Row as dsJobLineItems.JobLineItemsRow;
                 if (e.RowIndex > 0)
-                { prev = LineItems.JobLineItems[e.RowIndex - 1]; }
+                { prev = ((DataRowView)dgvLineItems.Rows[e.RowIndex - 1].DataBoundItem).Row as dsJobLineItems.JobLineItemsRow; }
 
                 Boolean drawTimeStampGap = e.RowIndex > 0 && !prev.fDateTimeStamp.Equals(cur.fDateTimeStamp);
                 Boolean IsHeaderLine = cur.fBrandDescription.Equals("***");
@@ -1035,9 +1034,9 @@ namespace InventoryManagement
             if (e.RowIndex >= 0 && e.RowIndex < dgvLineItems.Rows.Count)
             {
                 dsJobLineItems.JobLineItemsRow prev = null;
-                dsJobLineItems.JobLineItemsRow cur = LineItems.JobLineItems[e.RowIndex];
+                dsJobLineItems.JobLineItemsRow cur = ((DataRowView)dgvLineItems.Rows[e.RowIndex].DataBoundItem).Row as dsJobLineItems.JobLineItemsRow;
                 if (e.RowIndex > 0)
-                { prev = LineItems.JobLineItems[e.RowIndex - 1]; }
+                { prev = ((DataRowView)dgvLineItems.Rows[e.RowIndex - 1].DataBoundItem).Row as dsJobLineItems.JobLineItemsRow; }
 
                 // A row starts a new session when its stamp differs from the row above, and gets a
                 // dark rule across its top edge.
@@ -1198,8 +1197,11 @@ namespace InventoryManagement
                             {
                                 // Each key code is turned into its key name text and appended, so
                                 // the scanner is expected to send only plain digit and letter
-                                // keys.
-                                string convKey = Main.mScanKeyConverter.ConvertToString(keycode);
+                                // keys. Digit keys, top row or number pad, give their digit (under
+                                // Mono KeysConverter names them "D4" and "NumPad4").
+                                string convKey = keycode >= (int)Keys.D0 && keycode <= (int)Keys.D9 ? ((char)keycode).ToString()
+                                    : keycode >= (int)Keys.NumPad0 && keycode <= (int)Keys.NumPad9 ? ((char)('0' + keycode - (int)Keys.NumPad0)).ToString()
+                                    : Main.mScanKeyConverter.ConvertToString(keycode);
                                 //
                                 // It is assumed that the scanner will return digits and/or letters only.
                                 // If we did not do this, then caps would (probably) always be sent in our

@@ -92,6 +92,10 @@ namespace InventoryManagement
 		public frmSelectPriceRegion()
 		{
 			InitializeComponent();
+			// There is no title or description resource for this form, so they are set here.
+			TopTitle = "Select Price Region";
+			TopDescription = "Choose the price region whose prices are imported.";
+			Text = FormTitlesDescriptions.WindowTitleBarText;
 
 			if (ApplicationIntegration.ProductImport.Requests.GetPriceRegions != null)
 			{

@@ -24,6 +24,10 @@ namespace InventoryManagement
 		public frmSelectVendorForPurchaseOrder()
 		{
 			InitializeComponent();
+			// The title and description resources of this form are placeholders, so they are set here.
+			TopTitle = "Select Vendor";
+			TopDescription = "Choose the vendor of the new purchase order.";
+			Text = FormTitlesDescriptions.WindowTitleBarText;
 			if (!DesignMode)
 			{
 				// The same list the caller counted to decide whether to ask; item i is Vendors[i].

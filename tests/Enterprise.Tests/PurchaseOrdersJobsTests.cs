@@ -202,6 +202,58 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void ReopenedJob_DeletingALineThenScanningAnother_KeepsTheJobUsableAndTheStockRight()
+		{
+			tblInventoryItem first = Item("P5", "6001");
+			tblInventoryItem scanned = Item("P6", "6002");
+			foreach (tblInventoryItem i in new[] { first, scanned })
+			{
+				i.fQuantityOnHand = 10m;
+				i.Commit();
+			}
+			CompanySettings settings = new CompanySettings(Session.LoginCompany);
+			settings.BarcodeScannerPrefix = "57;56;32";
+			settings.BarcodeScannerSuffix = "13";
+			frmJob job = new frmJob();
+			job.Show();
+			Field<CTL.ucLbl>(job, "uiJobNumber").TextValue = "18";
+			Field<CTL.ucLbl>(job, "uiDescription").TextValue = "Hood";
+			job.AddLineItem(2m, first.InventoryItemId.Value);
+			WithDialogs(AnswerYes, () => Click(job, "btnSave_Click"));
+
+			job = new frmJob(tblJob.SelectFirst());
+			job.Show();
+			DataGridView grid = Field<DataGridView>(job, "dgvLineItems");
+			// The Delete key on the selected line.
+			grid.Rows[0].Selected = true;
+			typeof(DataGridView).GetMethod("ProcessDeleteKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Delete });
+			// The scanner's prefix keys, the code's digits from the top row and the number pad, then
+			// the suffix, as key-down messages reach the job's filter.
+			IMessageFilter filter = Field<IMessageFilter>(job, "MyMessageFilter");
+			WithDialogs(AnswerYes, () =>
+			{
+				foreach (Keys key in new[] { Keys.D9, Keys.D8, Keys.Space, Keys.D6, Keys.NumPad0, Keys.NumPad0, Keys.D2, Keys.Enter })
+				{
+					Message down = Message.Create(IntPtr.Zero, 0x0100, (IntPtr)(int)key, IntPtr.Zero);
+					filter.PreFilterMessage(ref down);
+				}
+			});
+			// The grid paints its lines; a paint that throws is reported as a thread exception.
+			Exception painting = null;
+			System.Threading.ThreadExceptionEventHandler report = (sender, e) => painting = e.Exception;
+			Application.ThreadException += report;
+			using (System.Drawing.Bitmap shown = new System.Drawing.Bitmap(grid.Width, grid.Height))
+				grid.DrawToBitmap(shown, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+			Application.ThreadException -= report;
+			Assert.Null(painting);
+			Assert.Equal(scanned.InventoryItemId, Field<dsJobLineItems>(job, "LineItems").JobLineItems.Single(r => r.RowState != DataRowState.Deleted).fkInventoryItemId);
+			WithDialogs(AnswerYes, () => Click(job, "btnSave_Click"));
+
+			Assert.Equal(10m, tblInventoryItem.SelectOne(first.InventoryItemId.Value).fQuantityOnHand);
+			Assert.Equal(9m, tblInventoryItem.SelectOne(scanned.InventoryItemId.Value).fQuantityOnHand);
+		}
+
+		[Fact]
 		public void BarcodeFile_AddsTheCountOfEachKnownCode_AndListsTheUnknownOnes()
 		{
 			tblInventoryItem item = Item("P2", "3001");
