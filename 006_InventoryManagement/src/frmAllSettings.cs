@@ -49,6 +49,11 @@ namespace InventoryManagement
         public frmAllSettings()
         {
             InitializeComponent();
+            // Mono leaves the docked panels of these group boxes where the designer put them, below
+            // the boxes' display area; .NET lays them out when the form is shown.
+            gbJobSettings.PerformLayout();
+            gbBarcodeScanner.PerformLayout();
+            gbPurchaseOrderSettings.PerformLayout();
 
             // Data loading is skipped in the designer, where the database and session are not
             // available.

@@ -97,7 +97,8 @@ namespace Enterprise.Tests
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "spectro-" + Guid.NewGuid().ToString("N"));
 			string input = Directory.CreateDirectory(Path.Combine(folder, "SpectroInput")).FullName;
-			string import = Directory.CreateDirectory(Path.Combine(folder, "FormulaImport")).FullName;
+			// As in a new working folder, FormulaImport does not exist yet.
+			string import = Path.Combine(folder, "FormulaImport");
 			string export = Path.Combine(input, "Spectro.xml");
 			string oldInput = FilesAndFolders.SpectrophotomerInputFolder, oldImport = FilesAndFolders.FormulaImportFolder;
 			FilesAndFolders.SpectrophotomerInputFolder = input;

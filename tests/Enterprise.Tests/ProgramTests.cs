@@ -143,6 +143,9 @@ namespace Enterprise.Tests
 			{
 				main.Show();
 				Assert.Equal("Manager", ((StatusStrip)main.Controls.Find("ssBottom", true)[0]).Items["lblUser"].Text);
+				// Management › Import Prices and Export Prices are offered.
+				foreach (string item in new[] { "importProductsToolStripMenuItem", "exportProductPricingToolStripMenuItem" })
+					Assert.True(((ToolStripMenuItem)typeof(frmMain).GetField(item, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main)).Available);
 				var opened = new Dictionary<string, Type>();
 				var titles = new List<string>();
 				foreach (string handler in new[] { "checkForUpdateToolStripMenuItem_Click", "btnLORRETORLogic_Click", "ybAdvancedColorSearch_Click", "importProductsToolStripMenuItem_Click", "printBarcodeLabelsToolStripMenuItem_Click" })

@@ -220,6 +220,12 @@ namespace Enterprise.Tests
 			using (var form = new frmAllSettings())
 			{
 				form.Show();
+				// General: each box lies inside its group box, where a click reaches it.
+				foreach (string box in new[] { "uiNextJobNumber", "uiBarcodeScannerPrefix", "ucPurchaseOrderReportText" })
+				{
+					Control c = Field<Control>(form, box);
+					Assert.True(c.Parent.Parent.ClientRectangle.Contains(c.Parent.Parent.RectangleToClient(c.RectangleToScreen(c.ClientRectangle))), box);
+				}
 				// The first run stores no address; billing takes the shipping one.
 				Set(form, "uiCompany_AddressLine1", "1 Main Street");
 				Set(form, "uiCompany_PostalCode", "12345");

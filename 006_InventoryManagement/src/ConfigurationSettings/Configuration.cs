@@ -88,7 +88,7 @@ namespace ConfigurationSettings
 		public static eProgramSubConfiguration ProgramSubConfiguration { get; set; } = eProgramSubConfiguration.Standard;
 		public static eBrandConfiguration BrandConfiguration { get; set; } = eBrandConfiguration.None;
 		public static eSubBrandConfiguration SubBrandConfiguration { get; set; } = eSubBrandConfiguration.None;
-		public static eUserLoginType UserLoginType { get; set; } = eUserLoginType.Regular;
+		public static eUserLoginType UserLoginType { get; set; } = eUserLoginType.credential;
 		public static eVendorManagementSystem VendorManagementSystem { get; set; } = eVendorManagementSystem.None;
 
 		/// <summary>

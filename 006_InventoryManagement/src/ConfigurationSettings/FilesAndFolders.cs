@@ -22,8 +22,10 @@ namespace ConfigurationSettings
 		public static string ExtraDocumentationFolder { get { return Folder("ExtraDocumentation"); } }
 		public static string DocumentationFolder { get; set; } = Path.Combine(ProgramDataFolder, "Documentation");
 		public static string SoftwareUpdateFolder { get { return Folder("SoftwareUpdate"); } }
-		public static string FormulaImportFolder { get; set; } = Path.Combine(ProgramDataFolder, "FormulaImport");
-		public static string SpectrophotomerInputFolder { get; set; } = Path.Combine(ProgramDataFolder, "SpectroInput");
+		public static string FormulaImportFolder { get { return Folder(formulaImportFolder); } set { formulaImportFolder = value; } }
+		public static string SpectrophotomerInputFolder { get { return Folder(spectrophotomerInputFolder); } set { spectrophotomerInputFolder = value; } }
+		// A name under the working folder, or a full path once set.
+		static string formulaImportFolder = "FormulaImport", spectrophotomerInputFolder = "SpectroInput";
 
 		public static string Settings_MixLogicBusinessServerNetworkNameFile { get { return Path.Combine(SettingsFolder, "BusinessServerName.txt"); } }
 		public static string Settings_MigrationStatusFile { get { return Path.Combine(SettingsFolder, "MigrationStatus.txt"); } }
