@@ -142,14 +142,17 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
-		public void LabelPage_DrawsTheValidEan13AndTheWrongCheckDigit_AndReportsTheRightDigitAndTheEmptyBarcode()
+		public void LabelPage_DrawsEachSymbology_AndReportsTheWrongCheckDigitAndTheEmptyBarcode()
 		{
 			using (frmPrintBarcodes frm = new frmPrintBarcodes())
-			using (Bitmap page = new Bitmap(1300, 900))
+			using (Bitmap page = new Bitmap(2100, 900))
 			{
 				frm.dt.AddBarcodeInfoRow(1, true, "ACME", "P100", "Primer", "4006381333931", 0m, "EA", true);
 				frm.dt.AddBarcodeInfoRow(2, true, "ACME", "P200", "Clear", "4006381333932", 0m, "EA", true);
 				frm.dt.AddBarcodeInfoRow(3, true, "ACME", "P300", "Hardener", "", 0m, "EA", true);
+				// UPC-A and Interleaved 2 of 5 labels are images sized from a new Bitmap's resolution.
+				frm.dt.AddBarcodeInfoRow(4, true, "ACME", "P400", "Reducer", "036000291452", 0m, "EA", true);
+				frm.dt.AddBarcodeInfoRow(5, true, "ACME", "P500", "Thinner", "123456", 0m, "EA", true);
 				page.SetResolution(100, 100);
 
 				// The page the print job asks for, drawn onto a bitmap: no printer is installed here.
@@ -157,7 +160,7 @@ namespace Enterprise.Tests
 				using (Graphics g = Graphics.FromImage(page))
 				{
 					g.Clear(Color.White);
-					Call(printer, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(0, 0, 1300, 900), new Rectangle(0, 0, 1300, 900), new PageSettings()));
+					Call(printer, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(0, 0, 2100, 900), new Rectangle(0, 0, 2100, 900), new PageSettings()));
 				}
 
 				Assert.Equal(new[]
@@ -167,9 +170,9 @@ namespace Enterprise.Tests
 				}, (List<string>)Field(printer, "lstInvalidBarcodes"));
 				// Label slots at 3.175 + n × 3.99 inches across, 7.53 down (the layout before a label type is set).
 				Func<int, int> darkPixels = slot => Enumerable.Range(0, 147).SelectMany(x => Enumerable.Range(0, 79), (x, y) => page.GetPixel(318 + slot * 399 + x, 753 + y)).Count(c => c.R < 128);
-				Assert.True(darkPixels(0) > 1000);
-				Assert.True(darkPixels(1) > 1000);
-				Assert.Equal(0, darkPixels(2));
+				// The empty barcode takes no slot.
+				for (int slot = 0; slot < 4; slot++)
+					Assert.True(darkPixels(slot) > 1000, "slot " + slot);
 			}
 		}
 
@@ -201,31 +204,6 @@ namespace Enterprise.Tests
 				});
 			}
 			Assert.Equal(new[] { "1001 Each", "2002 Each", "2012 Case 12" }, labels);
-		}
-
-		[Fact]
-		public void LabelPage_SizesUpcAAndInterleaved2of5LabelsAtTheScreensResolution()
-		{
-			using (frmPrintBarcodes frm = new frmPrintBarcodes())
-			using (Bitmap page = new Bitmap(1300, 900))
-			{
-				frm.dt.AddBarcodeInfoRow(1, true, "ACME", "P100", "Primer", "036000291452", 0m, "EA", true);
-				frm.dt.AddBarcodeInfoRow(2, true, "ACME", "P200", "Clear", "123456", 0m, "EA", true);
-				page.SetResolution(100, 100);
-
-				// The label image is as many pixels as a new Bitmap's resolution times its inches.
-				object printer = Activator.CreateInstance(typeof(frmPrintBarcodes).GetNestedType("BarCodePrinter", BindingFlags.NonPublic), frm.dt, 1);
-				using (Graphics g = Graphics.FromImage(page))
-				{
-					g.Clear(Color.White);
-					Call(printer, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(0, 0, 1300, 900), new Rectangle(0, 0, 1300, 900), new PageSettings()));
-				}
-
-				Assert.Empty((List<string>)Field(printer, "lstInvalidBarcodes"));
-				Func<int, int> darkPixels = slot => Enumerable.Range(0, 147).SelectMany(x => Enumerable.Range(0, 79), (x, y) => page.GetPixel(318 + slot * 399 + x, 753 + y)).Count(c => c.R < 128);
-				Assert.True(darkPixels(0) > 1000);
-				Assert.True(darkPixels(1) > 1000);
-			}
 		}
 
 		internal static void StockItem(string partNumber, decimal quantityOnHand, decimal myCost)

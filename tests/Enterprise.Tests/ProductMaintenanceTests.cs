@@ -149,54 +149,35 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
-		public void AddProduct_ExistingPartNumber_IsRefused()
+		public void AddProduct_EmptyRequiredBrandOrExistingPartNumber_IsRefused()
 		{
 			Item("P100", 0);
-			bool stayedOpen = false;
 			frmProductMaintenance pm = Open(new frmProductMaintenance());
-			using (ModalDriver driver = new ModalDriver(f =>
+			Func<string, List<string>> refusals = brand =>
 			{
-				frmAddEditProduct dialog = f as frmAddEditProduct;
-				if (dialog == null) return false;
-				Get<ucDdl>(dialog, "uiProduct_Brand").TextValue = "ACME";
-				Get<ITextControl>(dialog, "uiProduct_PartNumber").TextValue = "P100";
-				Get<ucDdl>(dialog, "uiProduct_DefaultVendor").SelectedItem = "Local";
-				Get<StandardButton>(dialog, "btnSave").PerformClick();
-				stayedOpen = dialog.DialogResult == DialogResult.None;
-				dialog.DialogResult = DialogResult.Cancel;
-				return true;
-			}))
-			{
-				Call(pm, "tsbAddNewProduct_Click");
-				Assert.Contains("P100, Each already exists.", driver.Messages);
-			}
-			Assert.True(stayedOpen);
+				bool stayedOpen = false;
+				using (ModalDriver driver = new ModalDriver(f =>
+				{
+					frmAddEditProduct dialog = f as frmAddEditProduct;
+					if (dialog == null) return false;
+					Get<ucDdl>(dialog, "uiProduct_Brand").TextValue = brand;
+					Get<ITextControl>(dialog, "uiProduct_PartNumber").TextValue = "P100";
+					Get<ucDdl>(dialog, "uiProduct_DefaultVendor").SelectedItem = "Local";
+					Get<StandardButton>(dialog, "btnSave").PerformClick();
+					stayedOpen = dialog.DialogResult == DialogResult.None;
+					dialog.DialogResult = DialogResult.Cancel;
+					return true;
+				}))
+				{
+					Call(pm, "tsbAddNewProduct_Click");
+					Assert.True(stayedOpen);
+					return driver.Messages;
+				}
+			};
+			// A required drop-down left empty is refused as a required text is.
+			Assert.Contains(refusals(""), m => m.StartsWith("A required field is missing information."));
+			Assert.Contains("P100, Each already exists.", refusals("ACME"));
 			Assert.Single(Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems"));
-		}
-
-		[Fact]
-		public void AddProduct_RequiredBrandLeftEmpty_IsRefused()
-		{
-			bool stayedOpen = false;
-			frmProductMaintenance pm = Open(new frmProductMaintenance());
-			using (ModalDriver driver = new ModalDriver(f =>
-			{
-				frmAddEditProduct dialog = f as frmAddEditProduct;
-				if (dialog == null) return false;
-				Get<ITextControl>(dialog, "uiProduct_PartNumber").TextValue = "P100";
-				Get<ucLbl>(dialog, "uiProduct_Description").TextValue = "Gray primer";
-				Get<ucDdl>(dialog, "uiProduct_DefaultVendor").SelectedItem = "Local";
-				Get<StandardButton>(dialog, "btnSave").PerformClick();
-				stayedOpen = dialog.DialogResult == DialogResult.None;
-				dialog.DialogResult = DialogResult.Cancel;
-				return true;
-			}))
-			{
-				Call(pm, "tsbAddNewProduct_Click");
-				Assert.Contains(driver.Messages, m => m.StartsWith("A required field is missing information."));
-			}
-			Assert.True(stayedOpen);
-			Assert.Empty(Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems"));
 		}
 
 		[Fact]
