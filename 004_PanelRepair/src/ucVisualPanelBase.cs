@@ -14,21 +14,19 @@ namespace PanelRepair.VisualProviders
 		private Image m_ImageEnabled;
 
 		/// <summary>
-		/// Orders panels by position: a panel to the left of or above the other sorts first. This
-		/// returns 0 only when o is not a panel, so two panels never compare as equal.
+		/// Orders panels by position: the panel further left sorts first, then the one further up.
+		/// This returns 0 when o is not a panel or both panels share the same position.
 		/// </summary>
 		public int CompareTo(object o)
 		{
 			ucVisualPanelBase a = o as ucVisualPanelBase;
 			if (a != null)
 			{
-				if (this.Left < a.Left && this.Top < a.Top)
-					return -1;
-				else if (this.Left < a.Left)
-					return -1;
-				else if (this.Top < a.Top)
-					return -1;
-				else return 1;
+				if (this.Left != a.Left)
+					return this.Left.CompareTo(a.Left);
+				else if (this.Top != a.Top)
+					return this.Top.CompareTo(a.Top);
+				else return 0;
 			}
 			else
 				return 0;
