@@ -616,9 +616,8 @@ namespace InventoryManagement.Data
 
 
         /// <summary>
-        /// The lookup passes ffkID_Account as ID_UOM with a null account filter, while the insert
-        /// stores it as the owning account; changing one without the other changes which rows
-        /// match.
+        /// The lookup passes ffkID_Account as the account filter, and the insert stores it as the
+        /// owning account; changing one without the other changes which rows match.
         /// </summary>
         public tblUOM CreateOrGetUOM(int? ffkID_Account, string Abbreviation, string Description, string PluralDescription, decimal ConversionFactor, string MeasurementType, int SortOrder)
         {
@@ -630,8 +629,8 @@ namespace InventoryManagement.Data
             // Returns the first unit of measure matching every field, including conversion factor
             // and sort order.
             foreach (tblUOM _temp in tblUOM.SelectAccountAndGlobalUOMs(
-                fkID_Account: null,
-                ID_UOM: ffkID_Account,
+                fkID_Account: ffkID_Account,
+                ID_UOM: null,
                 Description: Description,
                 SortOrder: SortOrder,
                 Abbreviation: Abbreviation,
