@@ -25,23 +25,29 @@ namespace InventoryManagement
                     {
                         //there is a file.  Lets wait if there is a lock file and if it is over a minute then kill it and proceed
                         FileInfo lockFile = new FileInfo(string.Format("{0}\\Lock.lck", fi.DirectoryName));
-                        // Waits in one-second steps while Lock.lck exists in the same folder. A
-                        // lock older than one minute is deleted and the wait ends.
-                        while (lockFile.Exists)
+                        // Creates Lock.lck in the same folder, waiting in one-second steps while
+                        // it exists. A lock older than one minute is deleted and taken over.
+                        while (true)
                         {
-                            if (lockFile.CreationTime < DateTime.Now.AddMinutes(-1))
+                            try
                             {
-                                lockFile.Delete();
+                                //ok create a lock file
+                                using (new FileStream(lockFile.FullName, FileMode.CreateNew))
+                                {
+                                }
                                 break;
+                            }
+                            catch (IOException)
+                            {
+                                lockFile.Refresh();
+                                if (lockFile.Exists && lockFile.CreationTime < DateTime.Now.AddMinutes(-1))
+                                {
+                                    lockFile.Delete();
+                                    continue;
+                                }
                             }
 
                             System.Threading.Thread.Sleep(1000);
-                            lockFile.Refresh();
-                        }
-
-                        //ok create a lock file
-                        using (lockFile.CreateText())
-                        {
                         }
 
                         //the lock file is created
@@ -69,6 +75,8 @@ namespace InventoryManagement
 
                             return string.Format("SM-{0}", nonGlobalWebID.ToString().PadLeft(2, '0'));
                         }
+
+                        lockFile.Delete();
                     }
                 }
 
