@@ -572,8 +572,8 @@ namespace InventoryManagement
         }
         
         /// <summary>
-        /// The factor text is shown exactly as stored, with no rounding or scaling. A stored "0.4"
-        /// reads "0.4% Gross Profit", not 40%.
+        /// The stored factor is shown as a percentage, so a stored "0.4" reads "40% Gross Profit".
+        /// A factor that does not parse is shown as stored.
         /// </summary>
         public static string GetCostPriceCalculationText(string method)
         {
@@ -605,7 +605,7 @@ namespace InventoryManagement
                 string[] v = method.Split('~');
                 if (v.Length == 2)
                 {
-                    return string.Format(CalcMehtodText_PercentOfOwnPriceFormat, v[1]);
+                    return string.Format(CalcMehtodText_PercentOfOwnPriceFormat, FactorAsPercentText(v[1]));
                 }
             }
 
@@ -614,7 +614,7 @@ namespace InventoryManagement
                 string[] v = method.Split('~');
                 if (v.Length == 2)
                 {
-                    return string.Format(CalcMethodText_PercentOfOwnCostFormat, v[1]);
+                    return string.Format(CalcMethodText_PercentOfOwnCostFormat, FactorAsPercentText(v[1]));
                 }
             }
 
@@ -623,7 +623,7 @@ namespace InventoryManagement
                 string[] v = method.Split('~');
                 if (v.Length == 2)
                 {
-                    return string.Format(CalcMethodText_PercentOfReferencePriceFormat, v[1]);
+                    return string.Format(CalcMethodText_PercentOfReferencePriceFormat, FactorAsPercentText(v[1]));
                 }
             }
 
@@ -632,7 +632,7 @@ namespace InventoryManagement
                 string[] v = method.Split('~');
                 if (v.Length == 2)
                 {
-                    return string.Format(CalcMethodText_PercentOfReferenceCostFormat, v[1]);
+                    return string.Format(CalcMethodText_PercentOfReferenceCostFormat, FactorAsPercentText(v[1]));
                 }
             }
 
@@ -641,12 +641,23 @@ namespace InventoryManagement
                 string[] v = method.Split('~');
                 if (v.Length == 2)
                 {
-                    return string.Format(CalcMethodText_GrossProfitMargin, v[1]);
+                    return string.Format(CalcMethodText_GrossProfitMargin, FactorAsPercentText(v[1]));
                 }
             }
 
             // An unknown code or a malformed factor gives an empty label.
             return string.Empty;
+        }
+
+        // Shows a stored fractional factor as a percentage, e.g. "0.4" as "40".
+        private static string FactorAsPercentText(string factor)
+        {
+            decimal d;
+            if (decimal.TryParse(factor, out d))
+            {
+                return (d * 100.0M).ToString("0.##");
+            }
+            return factor;
         }
 
 
