@@ -17,7 +17,20 @@ namespace InventoryManagement
                 // second user's copy is refused too.
                 string mutexName = "Global\\" + simpleMutexName;
 
-                using (Mutex m = new Mutex(false, mutexName))
+                Mutex m;
+                try
+                {
+                    m = new Mutex(false, mutexName);
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    // the mutex exists but belongs to another user's running instance.
+                    MessageBox.Show("Instance already running");
+
+                    return; // NO PROCEEDING
+                }
+
+                using (m)
                 {
                     // A zero timeout tests without waiting. The lock is held until the using block
                     // ends, which is after InitFunction returns.
