@@ -309,13 +309,12 @@ namespace InventoryManagement.Reports
 
                 foreach( var Line in rptMaterialUsage.Select( p ) )
                 {
-                    // A row with no fDateCreated makes .Value throw, which ends the whole load
-                    // through the catch below.
+                    // A row with no fDateCreated gets the earliest DateTime as its creation date.
                     mus.tblMaterialUsage.AddtblMaterialUsageRow(
                         new DateTime( Line.fDateTimeStamp ),
                         Line.fJobNumber.ToString(),
                         string.Format("{0} {1}", Line.fContactFirstName, Line.fContactLastName),
-                        new DateTime( Line.fDateCreated.Value ),
+                        new DateTime( Line.fDateCreated.GetValueOrDefault() ),
                         Line.fJobDescription,
                         Line.fBrandDescription,
                         Line.fPartNumber,
