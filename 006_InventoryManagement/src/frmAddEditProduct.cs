@@ -762,7 +762,7 @@ namespace InventoryManagement
                             List<Manager.tblProductAlternateBarcode> result = Manager.tblProductAlternateBarcode.Select(p);
                             foreach (Manager.tblProductAlternateBarcode x in result)
                             {
-                                if (Manager.tblInventoryItem.Select(new Manager.tblInventoryItem.SelectParams { fkProductId = x.fkProductId, fDeleted = false }).Count > 0)
+                                if ((int)x.ProductAlternateBarcodeId != row.Id && Manager.tblInventoryItem.Select(new Manager.tblInventoryItem.SelectParams { fkProductId = x.fkProductId, fDeleted = false }).Count > 0)
                                 {
                                     resultMessage = String.Format("This barcode is already used for part number: {0}", x.fPartNumber);
                                     allowSave = false;
@@ -859,15 +859,19 @@ namespace InventoryManagement
                 foreach (Manager.tblProductAlternateBarcode alternates in Manager.tblProductAlternateBarcode.Select(
                     new Manager.tblProductAlternateBarcode.SelectParams { fkProductId = results.ProductId}))
                 {
+                    int alternateId = (int)alternates.ProductAlternateBarcodeId;
+                    if (ProductBarcodes.ProductBarcode.Rows.Cast<DataRow>().Any(r => Equals(r["Id", r.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current], alternateId)))
+                    {
+                        continue;
+                    }
+                    // AcceptChanges makes the loaded rows Unchanged, so the save loop neither inserts
+                    // nor updates them.
                     ProductBarcodes.ProductBarcode.AddProductBarcodeRow(alternates.fBarcode,
                                                                         alternates.fPartNumber,
                                                                         alternates.fDescription,
                                                                         alternates.fQuantityRepresented,
-                                                                        (int)alternates.ProductAlternateBarcodeId);
+                                                                        alternateId).AcceptChanges();
                 }
-                // AcceptChanges makes the loaded rows Unchanged, so the save loop neither inserts
-                // nor updates them.
-                ProductBarcodes.AcceptChanges();
                 dgvBarcodes.DataSource = ProductBarcodes;
                 dgvBarcodes.DataMember = "ProductBarcode";
             }
