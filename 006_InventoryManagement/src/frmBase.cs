@@ -487,7 +487,8 @@ namespace InventoryManagement
             {
                 int r_i = cell.RowIndex;
                 int c_i = cell.ColumnIndex;
-                while (true)
+                int cellsTried = 0;
+                while (cellsTried++ < dgv.RowCount * dgv.ColumnCount)
                 {
                     if (c_i == dgv.ColumnCount)
                     {
