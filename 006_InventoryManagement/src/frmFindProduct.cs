@@ -345,8 +345,8 @@ namespace InventoryManagement
                 }
                 string strBrand = string.Empty;
 
-                // Index 0 means no filter. When a brand is chosen, the vendor list has no "All
-                // Vendors" entry, so its first vendor also means no vendor filter.
+                // Index 0 means no filter. Both lists start with their "All" entry, so the first
+                // vendor of a chosen brand is a real vendor filter.
                 if (ddSearchBrand.SelectedIndex != 0)
                 {
                     strBrand = ddSearchBrand.TextValue;
@@ -461,7 +461,7 @@ namespace InventoryManagement
         private void dgvSearchProducts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A row index of -1 is the header row; clicks there add nothing.
-            if (cbSingleClick.Checked && e.RowIndex >= 0)
+            if (!cbSingleClick.Checked && e.RowIndex >= 0)
             {
                 AddLineItems();
             }
@@ -641,9 +641,10 @@ namespace InventoryManagement
         private void ddSearchBrand_SelectedIndexChanged(object sender, EventArgs e)
         {
             string brandname = ddSearchBrand.SelectedItem as string;
-            // A specific brand lists the distinct vendor names of its items, with no "All Vendors"
-            // entry. Only the first brand with that description is used.
+            // A specific brand lists the distinct vendor names of its items after "All Vendors".
+            // Only the first brand with that description is used.
             ddSearchVendor.Items.Clear();
+            ddSearchVendor.Items.Add("All Vendors");
             if (brandname != "All Brands")
             {
                 List<tblBrand> brands = tblBrand.Select(new tblBrand.SelectParams()
@@ -691,7 +692,6 @@ namespace InventoryManagement
             }
             else
             {
-                ddSearchVendor.Items.Add("All Vendors");
                 foreach (tblVendor si in CompanyData.ListOfSelectedVendors())
                 {
                     ddSearchVendor.Items.Add(si.fVendorName.ToString());
@@ -703,12 +703,21 @@ namespace InventoryManagement
 
         private void dgvSearchProducts_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // Sorts swcs, the list from the last Search, by the column's bound property. Every
-            // bound column name must be a property of SearchProductWildCard, or the lookup fails.
+            // Sorts the shown rows by the column's bound property: the folder filter list if shown,
+            // else swcs, the list from the last Search. Every bound column name must be a property
+            // of the row type, or the lookup fails.
             string strColumnName = dgvSearchProducts.Columns[e.ColumnIndex].DataPropertyName;
 
             //Will be either ascending or descending
             SortOrder order = getSortOrder(e.ColumnIndex);
+
+            List<SearchInventoryItems> shownItems = dgvSearchProducts.DataSource as List<SearchInventoryItems>;
+            if (shownItems != null)
+            {
+                dgvSearchProducts.DataSource = SortRows(shownItems, strColumnName, order);
+                dgvSearchProducts.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection = order;
+                return;
+            }
 
             if (order == SortOrder.Ascending)
             {
@@ -741,6 +750,14 @@ namespace InventoryManagement
             dgvSearchProducts.DataSource = swcs;
 
             dgvSearchProducts.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection = order;
+        }
+
+        // Sorts rows by a bound property, using the padded part number key for part numbers.
+        private List<T> SortRows<T>(List<T> rows, string strColumnName, SortOrder order)
+        {
+            System.Reflection.PropertyInfo pi = typeof(T).GetProperty(strColumnName);
+            Func<T, object> key = x => strColumnName == "fPartNumber" ? Regex.Replace((string)pi.GetValue(x), @"\d\d+", n => n.Value.PadLeft(20, '0')) : pi.GetValue(x);
+            return order == SortOrder.Ascending ? rows.OrderBy(key).ToList() : rows.OrderByDescending(key).ToList();
         }
 
         //Returns sort order for column specified

@@ -143,6 +143,8 @@ namespace InventoryData
 			public bool fUserLockVisible { get; set; }
 			public decimal fDispensingQuantity { get; set; }
 			public string fDispensingUnitOfMeasure { get; set; }
+			// The cost column of the Find Product grid binds this name.
+			public decimal MyCost { get { return fMyCost; } }
 
 			public static List<SearchInventoryItems> Select(SelectParams p)
 			{
