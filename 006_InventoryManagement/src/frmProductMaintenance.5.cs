@@ -55,7 +55,12 @@ namespace InventoryManagement
                 {
                     // A primary barcode is skipped when its quantity already matches an earlier
                     // alternate barcode, but its own quantity is never recorded.
-                    // fQuantityRepresented must have a value here, or .Value throws.
+                    // A missing represented quantity is treated as a single unit.
+                    if (!isb.fQuantityRepresented.HasValue)
+                    {
+                        isb.fQuantityRepresented = nItems;
+                    }
+
                     if (!string.IsNullOrEmpty(isb.fBarcode) && !barcodes.Contains(isb.fBarcode))
                     {
                         if (!altBarcodeQuantity.Contains(isb.fQuantityRepresented.Value))
@@ -636,8 +641,8 @@ namespace InventoryManagement
             ddSearchVendor.Items.Add("All Vendors");
 
             // A specific brand fills the vendor list only with vendors of that brand's active,
-            // undeleted items, without duplicates. Selecting index 1 then needs at least one such
-            // vendor, or the assignment throws.
+            // undeleted items, without duplicates. The first such vendor is then selected, or
+            // "All Vendors" when none was found.
             if (brandDescription != "All Brands")
             {
                 var brand = Manager.tblBrand.Select(new Manager.tblBrand.SelectParams()
@@ -672,7 +677,7 @@ namespace InventoryManagement
                         }
                     }
                 }
-                ddSearchVendor.SelectedIndex = 1;
+                ddSearchVendor.SelectedIndex = ddSearchVendor.Items.Count > 1 ? 1 : 0;
             }
             else
             {
