@@ -277,7 +277,8 @@ namespace InventoryManagement
             // ApplyFilter.
             if (e.Node == tvCategory.Nodes[0])
             {
-                DoReset();
+                if (this.DoReset != null)
+                    this.DoReset();
                 return;
             }
             
