@@ -138,7 +138,7 @@ namespace Enterprise.Tests
 			Item("P1", 0);
 			int id = Item("P200", 0).InventoryItemId.Value;
 			Acceptor acceptor = new Acceptor();
-			frmFindProduct find = Open(new frmFindProduct { ProductAcceptor = acceptor });
+			frmFindProduct find = Open(new frmFindProduct { ProductAcceptor = acceptor, CloseAfterSelection = false });
 			Get<ucLbl>(find, "uiSearchText").TextValue = "P200";
 			Get<StandardButton>(find, "btnSearch").PerformClick();
 			DataGridView grid = Get<DataGridView>(find, "dgvSearchProducts");
@@ -146,6 +146,25 @@ namespace Enterprise.Tests
 			grid.Rows[0].Selected = true;
 			Get<StandardButton>(find, "btnAddProduct").PerformClick();
 			Assert.Equal(new[] { Tuple.Create(1m, id) }, acceptor.Added);
+			// Out of single-click mode a double-click adds the row as the button does.
+			Call(find, "dgvSearchProducts_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+			Assert.Equal(new[] { Tuple.Create(1m, id), Tuple.Create(1m, id) }, acceptor.Added);
+		}
+
+		[Fact]
+		public void FindProduct_TheFirstVendorOfABrand_FiltersTheSearch()
+		{
+			Item("P1", 0);
+			tblVendor other = new tblVendor(Session.LoginAccount.AccountId.Value, "Other");
+			other.Commit();
+			tblInventoryItem item = Item("P2", 0);
+			item.fkDefaultVendor = other;
+			item.Commit();
+			frmFindProduct find = Open(new frmFindProduct { ProductAcceptor = new Acceptor() });
+			Get<CTL.ucJustDropDown>(find, "ddSearchBrand").SelectedItem = "ACME";
+			Get<CTL.ucJustDropDown>(find, "ddSearchVendor").SelectedItem = "Local";
+			Get<StandardButton>(find, "btnSearch").PerformClick();
+			Assert.Equal(new[] { "P1" }, Get<DataGridView>(find, "dgvSearchProducts").Rows.Cast<DataGridViewRow>().Select(r => ((SearchProductWildCard)r.DataBoundItem).fPartNumber));
 		}
 
 		[Fact]
@@ -203,6 +222,35 @@ namespace Enterprise.Tests
 				Assert.Contains("This barcode is already a primary barcode for part number: P2", driver.Messages);
 			}
 			Assert.Empty(tblProductAlternateBarcode.Select(new tblProductAlternateBarcode.SelectParams { fBarcode = "7001" }));
+		}
+
+		[Fact]
+		public void EditProduct_AlternateBarcodeEdits_SurviveLeavingThePartNumber_AndAreSaved()
+		{
+			tblInventoryItem item = Item("P1", 0);
+			tblProductAlternateBarcode.Insert(item.fkProductId, "ALT1", "P1", "", 6);
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			int rowsShown = 0;
+			using (ModalDriver driver = new ModalDriver(f =>
+			{
+				frmAddEditProduct dialog = f as frmAddEditProduct;
+				if (dialog == null) return false;
+				dsProductAlternateBarcode.ProductBarcodeDataTable rows = Get<dsProductAlternateBarcode>(dialog, "ProductBarcodes").ProductBarcode;
+				rows.Single().Quantity = 12;
+				rows.AddProductBarcodeRow("ALT2", "P1", "", 24, 0);
+				Call(dialog, "uiProduct_PartNumber_Leave");
+				Call(dialog, "uiProduct_PartNumber_Leave");
+				rowsShown = rows.Rows.Count;
+				Get<StandardButton>(dialog, "btnSave").PerformClick();
+				if (dialog.DialogResult == DialogResult.None) dialog.DialogResult = DialogResult.Cancel;
+				return true;
+			}))
+			{
+				Call(pm, "tspEditProduct_Click");
+			}
+			Assert.Equal(2, rowsShown);
+			Assert.Equal(new[] { "ALT1 12", "ALT2 24" }, tblProductAlternateBarcode.Select(new tblProductAlternateBarcode.SelectParams { fkProductId = item.fkProductId })
+				.Select(b => b.fBarcode + " " + b.fQuantityRepresented).OrderBy(s => s));
 		}
 
 		[Fact]
