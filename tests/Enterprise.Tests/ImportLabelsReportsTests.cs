@@ -18,8 +18,8 @@ using static InventoryData.Manager;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// Price import (J12), barcode labels (J15), the inventory report (J16) and the count sheet
-	/// (J17), behind the subscription gate.
+	/// Price import, barcode labels, the inventory report and the count sheet, behind the
+	/// subscription gate.
 	/// </summary>
 	public class ImportLabelsReportsTests
 	{

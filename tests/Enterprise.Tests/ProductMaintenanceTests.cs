@@ -12,8 +12,8 @@ using static InventoryData.Manager;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// Product maintenance, add/edit product, price calculation and find product (JOBS.md J07-J11,
-	/// J18), driven through the forms' own handlers on the database Program.Main sets up.
+	/// Product maintenance, add/edit product, price calculation and find product, driven through
+	/// the forms' own handlers on the database Program.Main sets up.
 	/// </summary>
 	public class ProductMaintenanceTests : IDisposable
 	{

@@ -12,7 +12,7 @@ using static InventoryData.Manager;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// The program's start (issue 9): Program.Main's own path on a new database, the subscription gate,
+	/// The program's start: Program.Main's own path on a new database, the subscription gate,
 	/// and behind it the main window's native buttons, price export and command mode.
 	/// </summary>
 	public class ProgramTests

@@ -15,7 +15,7 @@ namespace Enterprise.Tests
 {
 	/// <summary>
 	/// Purchase orders, jobs with their line items and the material usage report, driven through
-	/// their forms as the program does (JOBS.md J19, J21, J27).
+	/// their forms as the program does.
 	/// </summary>
 	public class PurchaseOrdersJobsTests
 	{

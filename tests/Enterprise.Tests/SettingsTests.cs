@@ -10,7 +10,7 @@ using static InventoryData.Manager;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// Settings, vendors, employees, company information and log in (issue 8), driven as the
+	/// Settings, vendors, employees, company information and log in, driven as the
 	/// program drives the forms: fields filled, the Save handler called, the rows read back.
 	/// </summary>
 	public class SettingsTests
