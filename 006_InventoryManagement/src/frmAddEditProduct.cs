@@ -762,7 +762,7 @@ namespace InventoryManagement
                             List<Manager.tblProductAlternateBarcode> result = Manager.tblProductAlternateBarcode.Select(p);
                             foreach (Manager.tblProductAlternateBarcode x in result)
                             {
-                                if ((int)x.ProductAlternateBarcodeId != row.Id && Manager.tblInventoryItem.Select(new Manager.tblInventoryItem.SelectParams { fkProductId = x.fkProductId, fDeleted = false }).Count > 0)
+                                if (x.ProductAlternateBarcodeId != row.Id && Manager.tblInventoryItem.Select(new Manager.tblInventoryItem.SelectParams { fkProductId = x.fkProductId, fDeleted = false }).Count > 0)
                                 {
                                     resultMessage = String.Format("This barcode is already used for part number: {0}", x.fPartNumber);
                                     allowSave = false;
