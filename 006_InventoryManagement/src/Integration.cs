@@ -33,7 +33,7 @@ namespace InventoryManagement
 
         /// <summary>
         /// Every field is overwritten with the incoming value, empty or null ones included. The
-        /// company is committed once, at the end.
+        /// contact information and the company are committed at the end.
         /// </summary>
         public static void UpdateAccount(ApplicationIntegration.DataMigration.IAccount a)
         {
@@ -53,6 +53,7 @@ namespace InventoryManagement
             company.fkContactInformation.fPostalCode = a.PostalCode;
             company.fkContactInformation.fState = a.State;
 
+            company.fkContactInformation.Commit();
             company.Commit();
         }
 

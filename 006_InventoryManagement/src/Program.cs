@@ -539,7 +539,6 @@ namespace InventoryManagement
 				tblVendor localVendor = new tblVendor();
 				localVendor.fVendorName = "Local";
 				localVendor.fkCreatedByAccount = tempAccount;
-				localVendor.Commit();
 
 				//Create a Vendor Contact
 				tblContactInformation tempInfo = new tblContactInformation();
@@ -552,9 +551,8 @@ namespace InventoryManagement
 				{
 					// *** Try to use the brand standard local vendor name ***
 					List<ApplicationIntegration.Branding.IBrandInformation> brands = ApplicationIntegration.Branding.Requests.GetBrands();
-					// When a brand exists, the first brand's default vendor name replaces "Local".
-					// This happens after the vendor was committed, so the name may not be stored
-					// on the vendor row.
+					// When a brand exists, the first brand's default vendor name replaces "Local"
+					// before the vendor row is stored.
 					if (brands.Count > 0)
 					{
 						tempInfo.fContactLastName = "";
@@ -563,6 +561,7 @@ namespace InventoryManagement
 						localVendor.fVendorName = (brands[0]).DefaultVendorName;
 					}
 				}
+				localVendor.Commit();
 				tempInfo.Commit();
 
 

@@ -588,8 +588,8 @@ namespace InventoryManagement
 
     private void StartPurchaseOrders()
     {
-      // With no vendors the user is sent to vendor settings first. The vendor list is not read
-      // again, so selection with one vendor picks index 0 of the original list.
+      // With no vendors the user is sent to vendor settings first. The vendor list is then read
+      // again, and purchase orders end here when it is still empty.
       int? vendorId = Session.LoginCompany.CompanyId;
       var vendors = new InventoryManagement.Data.Company(vendorId.Value).ListOfAvailableVendors();
       if (vendors.Count == 0)
@@ -597,6 +597,9 @@ namespace InventoryManagement
         frmMessage fm = new frmMessage("No Vendor", "You can add Vendors in Preferences & Settings.", "You must have at least one Vendor setup in order to create purchase orders.", DialogResult.OK, DialogResult.None, DialogResult.None);
         fm.ShowDialog(this);
         StartSettings_Vendors();
+        vendors = new InventoryManagement.Data.Company(vendorId.Value).ListOfAvailableVendors();
+        if (vendors.Count == 0)
+          return;
       }
       if (IsEmployeeLoggedIn() == false)
         return;
@@ -1079,8 +1082,7 @@ namespace InventoryManagement
           {
             // Lines are key=value. Lines without exactly one '=' are ignored and keys are
             // case-insensitive. Banners show only while now is before "expires". A missing or
-            // unparseable date leaves that check open, although a failed TryParse sets expires to
-            // its minimum.
+            // unparseable date leaves that check open.
             string[] parts = l.Split(new char[] { '=' });
             if (parts.Length == 2)
             {
@@ -1090,7 +1092,9 @@ namespace InventoryManagement
               switch (parts[0])
               {
                 case "expires":
-                  DateTime.TryParse(parts[1], out expires);
+                  DateTime parsed;
+                  if (DateTime.TryParse(parts[1], out parsed))
+                    expires = parsed;
                   break;
                 case "largetext":
                   largeBannerText = parts[1];
@@ -1307,9 +1311,6 @@ namespace InventoryManagement
       {
         btnSupplyLogicReports.Visible = true;
       }
-      // This runs after the configuration branches above, so the Usage Reports button is always
-      // hidden at this point whatever they set.
-      btnSupplyLogicReports.Visible = false;
       if (SubscriptionInformation.IsTrialVersion == true)
       {
         btnMixLogic_PrimersClears.Visible = false;
@@ -1761,10 +1762,13 @@ namespace InventoryManagement
       {
         frmSubscribe fs = new frmSubscribe();
         fs.ShowDialog(this);
-        // A later expiration date returns straight away. The timer is then left stopped and the
-        // trial state and buttons are not updated here.
+        // A later expiration date returns straight away: the trial state follows the subscription
+        // now stored and the timer runs again, while the buttons stay as they are.
         if (Subscription.LoadSubscriptionInfo().ExpirationDate > DateTime.Now)
         {
+          SubscriptionInformation.IsTrialVersion = new Subscription().SubscriptionType == eSubscriptionType.Trial;
+          CheckSubscription.Enabled = true;
+          CheckSubscription.Start();
           return;
         }
         if (fs.Cancel == true)

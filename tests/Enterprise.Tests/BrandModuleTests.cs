@@ -45,7 +45,7 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
-		public void FirstRun_StoresTheBrandsDefaultVendorNameOnTheFirstVendorsContact()
+		public void FirstRun_StoresTheBrandsDefaultVendorNameOnTheFirstVendorAndItsContact()
 		{
 			SQLiteServerLayer.CloseConnections();
 			File.Delete(Path.Combine(FilesAndFolders.UserDatabaseFolder, "SupplyLogic.db"));
@@ -87,6 +87,7 @@ namespace Enterprise.Tests
 
 			Assert.True(done);
 			tblVendor vendor = tblVendor.Select(new tblVendor.SelectParams())[0];
+			Assert.Equal("MatrixEDGE", vendor.fVendorName);
 			tblContactInformation contact = tblVendorContact.SelectFirst(null, vendor.VendorId).fkContactInformation;
 			Assert.Equal("MatrixEDGE", contact.fNote);
 			Assert.Equal("", contact.fContactFirstName);

@@ -121,17 +121,45 @@ namespace Enterprise.Tests
 			{
 				main.Show();
 				Assert.Equal("Manager", Session.LoginEmployee.fLoginName);
-				var opened = new Dictionary<string, Type>();
-				foreach (string button in new[] { "btnProductMaintenance", "btnPurchaseOrders", "btnSupplyLogicJob", "btnPreferences" })
+				var opened = new Dictionary<string, List<Type>>();
+				foreach (string button in new[] { "btnProductMaintenance", "btnPurchaseOrders", "btnSupplyLogicJob", "btnPreferences", "btnSupplyLogicReports" })
 				{
 					Control c = main.Controls.Find(button, true)[0];
-					List<Type> seen = Answering(() => c.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty }), f => f.Close());
-					opened[button] = seen.FirstOrDefault();
+					Assert.True(c.Visible, button);
+					// The report list opens the chosen report's criteria.
+					opened[button] = Answering(() => c.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty }), f =>
+					{
+						if (f is frmSelectReport)
+							Press(f, "TheSaveOrSelectButton");
+						f.Close();
+					});
 				}
-				Assert.Equal(typeof(frmProductMaintenance), opened["btnProductMaintenance"]);
-				Assert.Equal(typeof(frmSelectPurchaseOrder), opened["btnPurchaseOrders"]);
-				Assert.Equal(typeof(frmSelectJob), opened["btnSupplyLogicJob"]);
-				Assert.Equal(typeof(frmAllSettings), opened["btnPreferences"]);
+				Assert.Equal(typeof(frmProductMaintenance), opened["btnProductMaintenance"][0]);
+				Assert.Equal(typeof(frmSelectPurchaseOrder), opened["btnPurchaseOrders"][0]);
+				Assert.Equal(typeof(frmSelectJob), opened["btnSupplyLogicJob"][0]);
+				Assert.Equal(typeof(frmAllSettings), opened["btnPreferences"][0]);
+				Assert.Equal(new[] { typeof(frmSelectReport), typeof(InventoryManagement.Reports.frmMaterialUsageReportCriteria) }, opened["btnSupplyLogicReports"]);
+			}
+		}
+
+		[Fact]
+		public void MainWindow_ABannerWithAnUnreadableDateStillShows()
+		{
+			ProgramDatabase.Start();
+			File.WriteAllLines("LowerBannerText.txt", new[] { "LargeText=Spring sale", "Expires=not a date" });
+			try
+			{
+				using (var main = new frmMain())
+				{
+					main.Show();
+					Label banner = (Label)main.Controls.Find("lblLargeBanner", true)[0];
+					Assert.True(banner.Visible);
+					Assert.Equal("Spring sale", banner.Text);
+				}
+			}
+			finally
+			{
+				File.Delete("LowerBannerText.txt");
 			}
 		}
 

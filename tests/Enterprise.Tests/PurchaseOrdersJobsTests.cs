@@ -152,6 +152,36 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void PurchaseOrders_WithoutAVendor_EndAfterVendorSettings_OrUseTheVendorAddedThere()
+		{
+			tblCompany company = new tblCompany { fCompanyName = "No Vendors", fkCreatedByAccount = Session.LoginAccount };
+			company.Commit();
+			Session.LoginCompany = company;
+			bool addVendor = false;
+			int selections = 0;
+			using (var main = new frmMain())
+			{
+				main.Show();
+				Func<List<Type>> start = () => ProgramTests.Answering(() => typeof(frmMain).GetMethod("StartPurchaseOrders", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null), f =>
+				{
+					if (f is frmMessage)
+						f.DialogResult = ((Button)f.Controls.Find("btnDefault", true)[0]).DialogResult;
+					else if (f is frmSelectPurchaseOrder)
+						ProgramTests.Press(f, selections++ == 0 ? "btnNew" : "TheBackButton");
+					else
+					{
+						if (f is frmSelectVendor && addVendor)
+							new tblCompanyAvailableVendors { fkCompany = company, fkVendor = tblVendor.Select(new tblVendor.SelectParams())[0] }.Commit();
+						f.Close();
+					}
+				});
+				Assert.Equal(new[] { typeof(frmMessage), typeof(frmSelectVendor) }, start());
+				addVendor = true;
+				Assert.Equal(new[] { typeof(frmMessage), typeof(frmSelectVendor), typeof(frmSelectPurchaseOrder), typeof(frmEditPurchaseOrder), typeof(frmSelectPurchaseOrder) }, start());
+			}
+		}
+
+		[Fact]
 		public void NewJob_ARefusedJobNumberKeepsItsDialog_AndTheSavedJobClosesWithoutAnotherQuestion()
 		{
 			tblInventoryItem item = Item("P4", "5001");

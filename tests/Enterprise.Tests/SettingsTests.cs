@@ -88,6 +88,18 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void UpdateAccount_StoresTheCompanyAndItsContact()
+		{
+			ProgramDatabase.Start();
+			Integration.UpdateAccount(new ApplicationIntegration.DataMigration.Account { CompanyName = "Migrated Paint", AddressLine1 = "2 Mill Road", City = "Dayton", ContactFirstName = "Bo", EmailAddress = "bo@example.com" });
+
+			tblCompany company = tblCompany.SelectOne(Session.LoginCompany.CompanyId.Value);
+			Assert.Equal("Migrated Paint", company.fCompanyName);
+			tblContactInformation contact = tblContactInformation.SelectOne(company.fkContactInformationId);
+			Assert.Equal(new[] { "2 Mill Road", "Dayton", "Bo", "bo@example.com" }, new[] { contact.fAddress1, contact.fCity, contact.fContactFirstName, contact.fEmailAddress });
+		}
+
+		[Fact]
 		public void CompanyInformation_WithARequiredFieldEmpty_RefusesToSave()
 		{
 			ProgramDatabase.Start();
