@@ -637,7 +637,7 @@ namespace InventoryManagement
             {
                 item.fBarcode = uiInventory_Barcode.TextValue;
                 item.fBrandDescription = uiProduct_Brand.TextValue;
-                item.fCostCalculationMethod = PriceCalculation.GetOpCodeFromUIText(uiPC_CostCalcMethod.Text, uiPC_CostFactor.DecimalValue);
+                item.fCostCalculationMethod = PriceCalculation.GetOpCodeFromUIText(uiPC_CostCalcMethod.Text, uiPC_CostFactor.PercentageValue);
                 item.fDeleted = false;
                 item.fInventoryItemStatusDescription = "Active";
                 item.fMaximumQuantityOnHandAllowed = uiInventory_MaxQtyOnHand;
@@ -650,7 +650,7 @@ namespace InventoryManagement
                 item.fMyPrice = uiPC_MyPurchasePrice;
                 item.fNumberOfSellUnitsPerPurchaseUnit = uiPur_QtyPerPack;
                 item.fPartNumber = uiProduct_PartNumber.TextValue;
-                item.fPriceCalculationMethod = PriceCalculation.GetOpCodeFromUIText(uiPC_PriceCalcMethod.Text, uiPC_PriceFactor.DecimalValue);
+                item.fPriceCalculationMethod = PriceCalculation.GetOpCodeFromUIText(uiPC_PriceCalcMethod.Text, uiPC_PriceFactor.PercentageValue);
                 item.fProductCategoryDescription = uiProduct_ProductCategory.TextValue;
                 item.fProductDescription = uiProduct_Description.TextValue;
                 item.fPurchaseUnitOfMeasure = uiPur_PurchaseUOM.TextValue;

@@ -241,7 +241,7 @@ namespace InventoryManagement
 
             Hashtable onOrderData = PurchaseOrder.GetItemsOnOrder();
 
-            var data = CompanyData.SearchInventoryItems(null, null, null, null, false);
+            var data = CompanyData.SearchInventoryItems(null, null, null, null, true);
             // Natural sort on part numbers. Runs of two or more digits are left-padded with zeros
             // to 20 characters so they compare by value, not by text. For example "P12" becomes
             // "P00000000000000000012" and "P100" becomes "P00000000000000000100", so P12 sorts
@@ -329,10 +329,11 @@ namespace InventoryManagement
             this.InventoryItems.EndLoadData();
             this.InventoryItems.AcceptChanges();
 
-            // Keys are lower-cased so barcode lookups ignore case. Hashtable.Add throws if two
-            // alternate barcodes share the same lower-cased value.
+            // Keys are lower-cased so barcode lookups ignore case. When two alternate barcodes
+            // share the same lower-cased value, the first one's part number is kept.
             foreach (tblProductAlternateBarcode barcode in tblProductAlternateBarcode.Select(new tblProductAlternateBarcode.SelectParams()))
-                htAlternateBarcodes.Add(barcode.fBarcode.ToLower(), barcode.fPartNumber);
+                if (!htAlternateBarcodes.ContainsKey(barcode.fBarcode.ToLower()))
+                    htAlternateBarcodes.Add(barcode.fBarcode.ToLower(), barcode.fPartNumber);
 
             ddSearchVendor.Items.Insert(0, (trx)"All Vendors");
             ddSearchVendor.SelectedIndex = 0;
@@ -722,11 +723,10 @@ namespace InventoryManagement
 
         private void dgvProductPricing_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            // The column index picks the message shown. Moving these columns changes which cells
-            // these messages refer to.
-            if (e.ColumnIndex == 5)
+            // The column picks the message shown.
+            if (e.ColumnIndex == colSellMyCost.Index)
                 ShowMessage_OK_Warning(this.Text, "My Cost must be a numeric value.");
-            else if (e.ColumnIndex == 6)
+            else if (e.ColumnIndex == colSellMyPrice.Index)
                 ShowMessage_OK_Warning(this.Text, "My Price must be a numeric value.");
 
             e.Cancel = true;
@@ -734,9 +734,9 @@ namespace InventoryManagement
 
         private void dgvProductPurchasing_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            if (e.ColumnIndex == 3)
+            if (e.ColumnIndex == colMinimumPurchaseQuantity.Index)
                 ShowMessage_OK_Warning(this.Text, "Purchase quantity must be an integer value.");
-            else if (e.ColumnIndex == 7)
+            else if (e.ColumnIndex == colPurSellQuantity.Index)
                 ShowMessage_OK_Warning(this.Text, "Sell quantity must be an integer value.");
 
             e.Cancel = true;

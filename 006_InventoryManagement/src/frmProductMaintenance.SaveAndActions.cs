@@ -575,16 +575,17 @@ namespace InventoryManagement
         }
 
         /// <summary>
-        /// In Club mode the archive prompt replaces the delete prompt's answer, so only the second
-        /// answer counts.
+        /// In Club mode only the archive question is asked, otherwise only the delete question.
         /// </summary>
         private void tsbDeleteProduct_Click(object sender, EventArgs e)
         {
-            var result = ShowMessageConfirmDelete("Are you sure you want to DELETE all the selected products?");
+            DialogResult result;
             if (ConfigurationSettings.Configuration.VendorManagementSystem == ConfigurationSettings.Configuration.eVendorManagementSystem.Club)
             {
                 result = ShowMessageConfirmArchive("Are you sure you want to ARCHIVE all the selected products?");
             }
+            else
+                result = ShowMessageConfirmDelete("Are you sure you want to DELETE all the selected products?");
             if (result == DialogResult.Yes)
             {
                 foreach (DataSets.dsProduct.SearchInventoryItemsRow row in this.GetSelectedRows())

@@ -116,6 +116,98 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void EditProduct_SavesThePriceFactorAsAFraction()
+		{
+			Item("P1", 0, 10m, 20m);
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			using (new ModalDriver(f =>
+			{
+				frmAddEditProduct dialog = f as frmAddEditProduct;
+				if (dialog == null) return false;
+				Get<ucDdl>(dialog, "uiPC_PriceCalcMethod").SelectedItem = PriceCalculation.CalcMethod_UI_GrossProfitMargin;
+				Get<ucLbl>(dialog, "uiPC_PriceFactor").TextValue = "40";
+				Get<StandardButton>(dialog, "btnSave").PerformClick();
+				return true;
+			}))
+			{
+				Call(pm, "tspEditProduct_Click");
+			}
+			Assert.StartsWith("GPM~0.4", Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems")[0].fPriceCalculationMethod);
+		}
+
+		[Fact]
+		public void DeleteProducts_InClubMode_AsksOnlyTheArchiveQuestion()
+		{
+			Item("P1", 0);
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			Get<DataGridView>(pm, "dgvInventory").SelectAll();
+			ConfigurationSettings.Configuration.VendorManagementSystem = ConfigurationSettings.Configuration.eVendorManagementSystem.Club;
+			try
+			{
+				using (ModalDriver driver = new ModalDriver(f => false))
+				{
+					Call(pm, "tsbDeleteProduct_Click");
+					Assert.Equal(new[] { "Are you sure you want to ARCHIVE all the selected products?" }, driver.Messages);
+				}
+			}
+			finally
+			{
+				ConfigurationSettings.Configuration.VendorManagementSystem = ConfigurationSettings.Configuration.eVendorManagementSystem.None;
+			}
+			Assert.True(Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems")[0].fDeleted);
+		}
+
+		[Fact]
+		public void ProductGrids_NameTheColumnOfBadInput()
+		{
+			Item("P1", 0);
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			Func<string, string[], List<string>> errors = (grid, columns) =>
+			{
+				using (ModalDriver driver = new ModalDriver(f => false))
+				{
+					foreach (string column in columns)
+						Call(pm, grid + "_DataError", Get<DataGridView>(pm, grid), new DataGridViewDataErrorEventArgs(new FormatException(), Get<DataGridViewColumn>(pm, column).Index, 0, DataGridViewDataErrorContexts.Commit));
+					return driver.Messages;
+				}
+			};
+			Assert.Equal(new[] { "My Cost must be a numeric value.", "My Price must be a numeric value." },
+				errors("dgvProductPricing", new[] { "colSellMyCost", "colSellReferencePrice", "colSellMyPrice", "colSellUOM" }));
+			Assert.Equal(new[] { "Purchase quantity must be an integer value.", "Sell quantity must be an integer value." },
+				errors("dgvProductPurchasing", new[] { "colMinimumPurchaseQuantity", "colPurRefCost", "colPurSellQuantity", "dataGridViewTextBoxColumn2" }));
+		}
+
+		[Fact]
+		public void ProductMaintenance_OpensWithAlternateBarcodesThatDifferInCase_AndUndeletesAFoundItem()
+		{
+			tblInventoryItem first = Item("P1", 0);
+			tblInventoryItem deleted = Item("P2", 0);
+			deleted.fDeleted = true;
+			deleted.Commit();
+			tblProductAlternateBarcode.Insert(first.fkProductId, "abc1", "P1", "", 6);
+			tblProductAlternateBarcode.Insert(deleted.fkProductId, "ABC1", "P2", "", 6);
+			frmProductMaintenance pm = Open(new frmProductMaintenance());
+			dsProduct.SearchInventoryItemsDataTable rows = Get<dsProduct.SearchInventoryItemsDataTable>(pm, "InventoryItems");
+			Get<ucLbl>(pm, "uiSearchText").TextValue = "ABC1";
+			Get<SearchButton>(pm, "btnSearch").PerformClick();
+			Assert.Equal(new object[] { "P1" }, rows.DefaultView.Cast<System.Data.DataRowView>().Select(v => v["fPartNumber"]));
+
+			// Picked in Find Product: the deleted item comes back once the form is saved.
+			pm.AddLineItem(1m, deleted.InventoryItemId.Value);
+			using (new ModalDriver(f => false))
+				Call(pm, "TheSaveOrSelectButton_Click");
+			Assert.False(tblInventoryItem.SelectOne(deleted.InventoryItemId.Value).fDeleted);
+		}
+
+		[Fact]
+		public void ListOfUOMs_FiltersByDescription()
+		{
+			new tblUOM(Session.LoginAccount.AccountId, "GAL", "Gallon", "Gallons", 1m, "Volume", 1).Commit();
+			Assert.Equal(new[] { "Each" }, Session.AccountData.ListOfUOMs("Each").Select(u => u.fDescription));
+			Assert.Equal(2, Session.AccountData.ListOfUOMs(null).Count);
+		}
+
+		[Fact]
 		public void DeleteProducts_RefusedWhileQuantityOnHand()
 		{
 			Item("P1", 0);

@@ -34,15 +34,15 @@ namespace InventoryManagement.Data
         }
 
         /// <summary>
-        /// The Description argument is not passed on, so this always returns every unit of measure
-        /// for the account plus the global ones.
+        /// The units of measure of the account plus the global ones with this description; a null
+        /// Description lists them all.
         /// </summary>
         public List<tblUOM> ListOfUOMs(string Description)
         {
             return tblUOM.SelectAccountAndGlobalUOMs(
                 fkID_Account: AccountId,
                 ID_UOM: null,
-                Description: null,
+                Description: Description,
                 SortOrder: null,
                 Abbreviation: null,
                 MeasurementType: null,
