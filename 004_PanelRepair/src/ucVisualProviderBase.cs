@@ -163,9 +163,7 @@ namespace PanelRepair
 				}
 			}
 
-			// The array is typed ucVisualPanelBase[], so only instances of that class can be
-			// stored in it.
-			IVisualPanel[] arry = new ucVisualPanelBase[list.Count];
+			IVisualPanel[] arry = new IVisualPanel[list.Count];
 			int ndx = 0;
 			foreach (IVisualPanel v in list)
 			{

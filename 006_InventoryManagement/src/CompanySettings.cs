@@ -520,19 +520,15 @@ namespace InventoryManagement
 				if (String.IsNullOrEmpty(gv))
 					gv = "1";
 				Int32 holder;
-				// A stored value that is not an Int32, such as "WO12", is returned and saved as it
-				// is, without checking it against existing jobs.
-				if (Int32.TryParse(gv, out holder))
+				// A stored value that is not an Int32, such as "WO12", steps with
+				// IncreaseTextNumber, so "WO12" becomes "WO13" when a job has WO12.
+				while (SearchJobNumber.Select(new SearchJobNumber.SelectParams()
 				{
-					while (SearchJobNumber.Select(new SearchJobNumber.SelectParams()
-					{
-						fkCompanyId = Company.CompanyId.Value,
-						fJobNumber = gv
-					}).Count > 0)
-					{
-						holder += 1;
-						gv = holder.ToString();
-					}
+					fkCompanyId = Company.CompanyId.Value,
+					fJobNumber = gv
+				}).Count > 0)
+				{
+					gv = Int32.TryParse(gv, out holder) ? (holder + 1).ToString() : IncreaseTextNumber(gv);
 				}
 				SaveString(GS_NextJobNumber, gv);
 				return gv;
@@ -550,23 +546,19 @@ namespace InventoryManagement
 		public String GetNextPurchaseOrderNumber()
 		{
 			// This works the same way as NextJobNumber. It steps past purchase order numbers
-			// already found, saves the free one, and a non-numeric stored value is returned
-			// unchecked.
+			// already found, a non-numeric stored value such as "PO-500" with
+			// IncreaseTextNumber, and saves the free one.
 			String gv = GetString(GS_NextPurchaseOrderNumber);
 			if (String.IsNullOrEmpty(gv))
 				gv = "1";
 			Int32 holder;
-			if (Int32.TryParse(gv, out holder))
+			while (SearchPurchaseOrderNumbers.Select(new SearchPurchaseOrderNumbers.SelectParams()
 			{
-				while (SearchPurchaseOrderNumbers.Select(new SearchPurchaseOrderNumbers.SelectParams()
-				{
-					fkCompanyId = Company.CompanyId.Value,
-					fPurchaseOrderNumber = gv
-				}).Count > 0)
-				{
-					holder += 1;
-					gv = holder.ToString();
-				}
+				fkCompanyId = Company.CompanyId.Value,
+				fPurchaseOrderNumber = gv
+			}).Count > 0)
+			{
+				gv = Int32.TryParse(gv, out holder) ? (holder + 1).ToString() : IncreaseTextNumber(gv);
 			}
 			SaveString(GS_NextPurchaseOrderNumber, gv);
 			return gv;

@@ -156,6 +156,9 @@ namespace InventoryManagement
 				fsp.selectedVendor = Vendor;
 				fsp.CloseAfterSelection = false;
 			}
+			// Hidden first, because calling Show on a form that is already visible raises an
+			// exception.
+			fsp.Visible = false;
 			fsp.Show(this);
 		}
 

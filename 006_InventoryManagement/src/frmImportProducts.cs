@@ -515,6 +515,7 @@ namespace InventoryManagement
                                 viewProductList.fPurchaseUnitOfMeasure = uom;
                                 viewProductList.fReferencePrice = priceDec;
                                 viewProductList.fSellUnitOfMeasure = uom;
+                                viewProductList.Commit();
                             }
 
                             //If this product is not currently sold by the seller then automatically create an Item to be sold
@@ -570,13 +571,14 @@ namespace InventoryManagement
                                     item.fMyPrice = myPriceDec;
                                 }
 
-                                // myCostDec and myPriceDec are passed by ref and overwritten. Any
-                                // later item or brand for this same row therefore starts from
-                                // these results, not from the grid values.
-                                PriceCalculation.CalculateCostAndPrice(ref myCostDec, ref myPriceDec, item.fMyCost, item.fMyPrice, item.fReferenceCost, item.fReferencePrice, item.fPriceCalculationMethod, item.fCostCalculationMethod);
+                                // Each item is calculated from copies of myCostDec and
+                                // myPriceDec, so every item and brand for this same row starts
+                                // from the grid values.
+                                decimal itemCost = myCostDec, itemPrice = myPriceDec;
+                                PriceCalculation.CalculateCostAndPrice(ref itemCost, ref itemPrice, item.fMyCost, item.fMyPrice, item.fReferenceCost, item.fReferencePrice, item.fPriceCalculationMethod, item.fCostCalculationMethod);
 
-                                item.fMyCost = myCostDec;
-                                item.fMyPrice = myPriceDec;
+                                item.fMyCost = itemCost;
+                                item.fMyPrice = itemPrice;
 
                                 // Price integrations hear only about items that are not deleted,
                                 // and only when a handler is registered.
@@ -964,30 +966,29 @@ namespace InventoryManagement
             }
             else
             {
-                // Each region is checked on its own, so a product survives only if its part
-                // number, compared case-insensitively, appears in every region's list.
+                // The regions' lists are joined, so a product survives if its part number,
+                // compared case-insensitively, appears in any region's list.
+                var priceWorkListProducts = new List<ProductImport.PriceWorkListProduct>();
                 foreach (string region in lstRegions)
+                    priceWorkListProducts.AddRange(ProductImport.Requests.GetProducts.Invoke(region));
+
+                foreach (var prod in lstProducts)
                 {
-                    var priceWorkListProducts = ProductImport.Requests.GetProducts.Invoke(region);
+                    bool found = false;
 
-                    foreach (var prod in lstProducts)
+                    foreach (var priceProd in priceWorkListProducts)
                     {
-                        bool found = false;
-
-                        foreach (var priceProd in priceWorkListProducts)
+                        if (string.Compare(prod.fPartNumber, priceProd.PartNumber, true) == 0)
                         {
-                            if (string.Compare(prod.fPartNumber, priceProd.PartNumber, true) == 0)
-                            {
-                                found = true;
-                                break;
-                            }
+                            found = true;
+                            break;
                         }
+                    }
 
-                        if (!found)
-                        {
-                            int? id = prod.ProductId;
-                            InventoryData.Manager.tblProduct.Delete(id, null, null, null, null, null, null);
-                        }
+                    if (!found)
+                    {
+                        int? id = prod.ProductId;
+                        InventoryData.Manager.tblProduct.Delete(id, null, null, null, null, null, null);
                     }
                 }
             }

@@ -655,6 +655,9 @@ namespace InventoryManagement
                 }
                 else
                 {
+                    // The window is hidden first because calling Show on a form that is already
+                    // visible raises an exception.
+                    fsp.Visible = false;
                     fsp.Show(this);
                 }
             }
@@ -949,8 +952,8 @@ namespace InventoryManagement
         private void dgvLineItems_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             dsJobLineItems.JobLineItemsRow row = ((DataRowView)dgvLineItems.Rows[e.RowIndex].DataBoundItem).Row as dsJobLineItems.JobLineItemsRow;
-            // Only negative values are reset. A quantity of 0 passes through this check.
-            if (row.fQuantity < 0)
+            // A quantity of 0 or less is reset to 1.
+            if (row.fQuantity <= 0)
             {
                 ShowMessage_OK_Warning(this.Text, DataErrorMessages.GetErrorMessage(eError.QuantityMustBeGreaterThanZero));
                 row.fQuantity = 1;

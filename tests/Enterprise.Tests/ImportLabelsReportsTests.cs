@@ -121,7 +121,59 @@ namespace Enterprise.Tests
 			SearchInventoryItems updated = Item("P200");
 			Assert.Equal(7m, updated.fReferenceCost);
 			Assert.Equal(8m, updated.fReferencePrice);
+			// The vendor's list carries the new reference figures too.
+			tblVendorProductListProducts listed = tblVendorProductListProducts.Select(new tblVendorProductListProducts.SelectParams { fkProductId = updated.ProductId }).Single();
+			Assert.Equal(new[] { 7m, 8m }, new[] { listed.fReferenceCost, listed.fReferencePrice });
 			Assert.Empty(SearchInventoryItems.Select(new SearchInventoryItems.SelectParams()).Where(i => i.fPartNumber == "P300"));
+		}
+
+		[Fact]
+		public void ImportXlsx_EachItemOfAProduct_StartsFromTheRowsFigures()
+		{
+			ProgramDatabase.Start();
+			using (frmImportProducts frm = new frmImportProducts())
+			{
+				frm.Show();
+				Import(frm, Xlsx(new object[] { "ACME", "P1", "Clear", "", "EA", 10, 20 }));
+				// The first item prices at a 50% margin on the reference cost, a second one as entered.
+				tblInventoryItem first = tblInventoryItem.SelectOne(Item("P1").InventoryItemId);
+				first.fCostCalculationMethod = PriceCalculation.CalcPriceMethodCode_UseReferenceCost;
+				first.fPriceCalculationMethod = PriceCalculation.GetFullOpCode(PriceCalculation.CalcPriceMethodCode_GrossProfitMargin, 0.5m);
+				first.Commit();
+				tblInventoryItem second = Session.CompanyData.InitializedInventoryItem();
+				second.fkProductId = first.fkProductId;
+				second.fkDefaultVendorId = first.fkDefaultVendorId;
+				second.fkInventoryItemStatusId = first.fkInventoryItemStatusId;
+				second.fCostCalculationMethod = PriceCalculation.CalcPriceMethodCode_UseOwnCost;
+				second.fPriceCalculationMethod = PriceCalculation.CalcPriceMethodCode_UseOwnPrice;
+				second.Commit();
+
+				Import(frm, Xlsx(new object[] { "ACME", "P1", "Clear", "", "EA", 10, 20, 12, 15 }));
+
+				Assert.Equal(new[] { 10m, 20m }, new[] { tblInventoryItem.SelectOne(first.InventoryItemId.Value).fMyCost, tblInventoryItem.SelectOne(first.InventoryItemId.Value).fMyPrice });
+				Assert.Equal(new[] { 12m, 15m }, new[] { tblInventoryItem.SelectOne(second.InventoryItemId.Value).fMyCost, tblInventoryItem.SelectOne(second.InventoryItemId.Value).fMyPrice });
+			}
+		}
+
+		[Fact]
+		public void DeleteOrphanProducts_KeepsAProductThatAnyRegionLists()
+		{
+			ProgramDatabase.Start();
+			foreach (string part in new[] { "P1", "P2", "P3" })
+				Session.AccountData.CreateOrGetProduct("Paint", string.Empty, part, "Color", string.Empty);
+			var regions = new Dictionary<string, string[]> { { "A", new[] { "P1", "p2" } }, { "B", new[] { "P2" } } };
+			ApplicationIntegration.ProductImport.Requests.GetPriceRegions = () => regions.Keys;
+			ApplicationIntegration.ProductImport.Requests.GetProducts = region => regions[region].Select(p => new ApplicationIntegration.ProductImport.PriceWorkListProduct { PartNumber = p }).ToList();
+			try
+			{
+				frmImportProducts.DeleteOrphanProducts();
+			}
+			finally
+			{
+				ApplicationIntegration.ProductImport.Requests.GetPriceRegions = null;
+				ApplicationIntegration.ProductImport.Requests.GetProducts = null;
+			}
+			Assert.Equal(new[] { "P1", "P2" }, tblProduct.Select(new tblProduct.SelectParams()).Select(p => p.fPartNumber).OrderBy(p => p));
 		}
 
 		[Fact]

@@ -90,6 +90,42 @@ namespace Enterprise.Tests
 			}
 		}
 
+		/// <summary>A host's own panel control, which records what the provider asks of it.</summary>
+		class HostPanel : Panel, PanelRepair.IVisualPanel
+		{
+			public readonly List<string> Calls = new List<string>();
+			public event PanelRepair.PanelSelectedHandler PanelSelected;
+			public void FirePanelSelected() { PanelSelected?.Invoke(PanelProgramID); }
+			public bool DefaultPanel { get; set; }
+			public string PanelProgramID { get; set; }
+			public Image ImageEnabled { get; set; }
+			public Label DebugLabel { set { } }
+			public void RemoveDot() { }
+			public bool HasDot { get { return false; } }
+			public void EnablePanel() { Calls.Add("Enable"); }
+			public void DisablePanel() { Calls.Add("Disable"); }
+			public void MarkPanelAsSelected() { Calls.Add("Mark"); }
+			public int CompareTo(object obj) { return string.Compare(PanelProgramID, ((PanelRepair.IVisualPanel)obj).PanelProgramID); }
+		}
+
+		[Fact]
+		public void HostsOwnPanel_IsDisabledEnabledAndMarkedByItsId()
+		{
+			using (Form frm = new Form())
+			{
+				ucproVan van = new ucproVan();
+				HostPanel mirror = new HostPanel { PanelProgramID = "MIRROR" };
+				// Beside the van's hood, in the hood's container.
+				Find(van, "HOOD").Parent.Controls.Add(mirror);
+				frm.Controls.Add(van);
+				frm.Show();
+				van.DisablePanel("mirror");
+				van.EnablePanel("MIRROR");
+				van.MarkPanelAsSelected("Mirror");
+				Assert.Equal(new[] { "Disable", "Enable", "Mark" }, mirror.Calls);
+			}
+		}
+
 		[Fact]
 		public void SubPanels_FindBodyStyleCaseSensitiveAndSwitch()
 		{

@@ -182,6 +182,44 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void FindProduct_ASecondClickWhileItIsOpen_HidesItBeforeShowingItAgain()
+		{
+			tblInventoryItem item = Item("P7", "7001");
+			frmJob job = new frmJob();
+			job.Show();
+			frmEditPurchaseOrder po = new frmEditPurchaseOrder(item.fkDefaultVendor, false, false, null);
+			po.Show();
+			foreach (Form owner in new Form[] { job, po })
+			{
+				Click(owner, "btnFindProduct_Click");
+				frmFindProduct find = Field<frmFindProduct>(owner, "fsp");
+				var visible = new List<bool>();
+				find.VisibleChanged += (s, e) => visible.Add(find.Visible);
+				// .NET refuses Show on a form that is already visible (Mono lets it pass).
+				Click(owner, "btnFindProduct_Click");
+				Assert.Equal(new[] { false, true }, visible);
+				find.Close();
+			}
+			po.Close();
+		}
+
+		[Fact]
+		public void JobLine_AQuantityOfZero_IsRefusedAndResetToOne()
+		{
+			tblInventoryItem item = Item("P8", "8001");
+			frmJob job = new frmJob();
+			job.Show();
+			job.AddLineItem(2m, item.InventoryItemId.Value);
+			dsJobLineItems.JobLineItemsRow row = Field<dsJobLineItems>(job, "LineItems").JobLineItems[0];
+			row.fQuantity = 0m;
+			bool warned = false;
+			WithDialogs(f => { warned |= f is frmMessage; AnswerYes(f); }, () =>
+				typeof(frmJob).GetMethod("dgvLineItems_CellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(job, new object[] { null, new DataGridViewCellEventArgs(0, 0) }));
+			Assert.True(warned);
+			Assert.Equal(1m, row.fQuantity);
+		}
+
+		[Fact]
 		public void NewJob_ARefusedJobNumberKeepsItsDialog_AndTheSavedJobClosesWithoutAnotherQuestion()
 		{
 			tblInventoryItem item = Item("P4", "5001");

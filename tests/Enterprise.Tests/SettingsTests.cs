@@ -226,6 +226,22 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void NextJobAndPurchaseOrderNumbers_StepPastNumbersWithTextInUse()
+		{
+			ProgramDatabase.Start();
+			var settings = new CompanySettings(Session.LoginCompany);
+			settings.NextJobNumber = "WO12";
+			new tblJob { fkCompany = Session.LoginCompany, fJobNumber = "WO12" }.Commit();
+			Assert.Equal("WO13", settings.NextJobNumber);
+
+			settings.SetNextPurchaseOrderNumber("PO-500");
+			tblPurchaseOrder order = Session.CompanyData.InitializedPurchaseOrder(tblVendor.Select(new tblVendor.SelectParams())[0]);
+			order.fPurchaseOrderNumber = "PO-500";
+			order.Commit();
+			Assert.Equal("PO-501", settings.GetNextPurchaseOrderNumber());
+		}
+
+		[Fact]
 		public void Settings_Saved_StoreNextPurchaseOrderNumberAndTaxCategories()
 		{
 			ProgramDatabase.Start();
