@@ -391,10 +391,10 @@ namespace InventoryManagement
 				tempCompany.fLoginName = tempAccount.fAccountNumber;
 				tempCompany.fLoginPassword = tempAccount.fLoginPassword;
 				frmCompanyInformation cdialog = new frmCompanyInformation(tempCompany);
-				// On cancel the account is deleted, but the open transaction is not ended on this
-				// path.
+				// On cancel the account is deleted and the transaction ended.
 				if (cdialog.ShowDialog() != DialogResult.OK) {
 					tblAccount.Delete(tempAccount.AccountId);
+					EndTransaction();
 					return false;
 				}
 

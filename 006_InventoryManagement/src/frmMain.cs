@@ -83,12 +83,15 @@ namespace InventoryManagement
       {
         // Ids above 100 are handed to the integration's menu action, which returns the next id.
         // The loop repeats until the id falls to 100 or below, and that id goes to the switch.
+        // With no menu action registered the id stays above 100 and matches no case.
         while (id > 100)
         {
           if (ApplicationIntegration.MenuActions.Requests.PerformMenuAction != null)
           {
             id = ApplicationIntegration.MenuActions.Requests.PerformMenuAction(id);
           }
+          else
+            break;
         }
         switch (id)
         {
@@ -2635,7 +2638,8 @@ namespace InventoryManagement
       {
         try
         {
-          this.Cursor = Cursors.WaitCursor;
+          // Runs on the timer's pool thread, so the cursor is set on the form's own thread.
+          this.Invoke(new Action(() => this.Cursor = Cursors.WaitCursor));
           TcpClient tcpClient = new TcpClient(Properties.Settings.Default.LORRETORComHubHostName,
                          Properties.Settings.Default.LORRETORComHubPortNumber);
 
@@ -2667,7 +2671,7 @@ namespace InventoryManagement
         }
         finally
         {
-          this.Cursor = Cursors.Default;
+          this.Invoke(new Action(() => this.Cursor = Cursors.Default));
         }
       }
     }

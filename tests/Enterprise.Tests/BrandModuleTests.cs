@@ -94,6 +94,34 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void AccountPage_StoresTheBrandsDefaultVendorNameOnTheFirstVendor()
+		{
+			SQLiteServerLayer.CloseConnections();
+			File.Delete(Path.Combine(FilesAndFolders.UserDatabaseFolder, "SupplyLogic.db"));
+			InitSupplyLogicDatabase.UpgradeAndInit();
+			ProductLines.GetProductLinesConfiguration();
+			ApplicationIntegration.Branding.Requests.GetBrands = () => new List<IBrandInformation> { new BrandInformation() };
+			try
+			{
+				using (var form = new InventoryManagement.SetupWizard.frmAccount())
+				{
+					form.Show();
+					string[] fields = { "uiAccountName", "Shop", "uiAccountNumber", "100", "uiAccountPassword", "secret", "uiRetypePassword", "secret" };
+					for (int i = 0; i < fields.Length; i += 2)
+						((CTL.ucLbl)Field(form, fields[i])).TextValue = fields[i + 1];
+					ProgramTests.Answering(() => form.GetType().GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }), ProgramTests.AnswerFirstRun);
+				}
+			}
+			finally
+			{
+				ApplicationIntegration.Branding.Requests.GetBrands = null;
+				ProductLines.ProductLinesConfiguration = ProductLines.eProductLinesConfiguration.IxvaDor;
+			}
+
+			Assert.Equal("MatrixEDGE", tblVendor.Select(new tblVendor.SelectParams())[0].fVendorName);
+		}
+
+		[Fact]
 		public void MenuAction103_ConvertsAChangedSpectroExportIntoAFormulaFile_104StopsIt()
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "spectro-" + Guid.NewGuid().ToString("N"));

@@ -128,6 +128,8 @@ namespace Enterprise.Tests
 			CompanySettings read = new CompanySettings(company);
 			Assert.True(read.AutomaticallyAssignJobNumber);
 			Assert.Equal(new[] { 5m, 8.25m, 0m, 0m, 0m }, read.TaxRates);
+			// The rates of this company, whichever company is logged in.
+			Assert.Equal(0.1325m, new InventoryManagement.Data.Company(company.CompanyId.Value).EffectiveTaxRate);
 			Assert.Equal("", read.PurchaseOrderReportText);
 			// Job number 1 is taken.
 			Assert.Equal("2", read.NextJobNumber);

@@ -186,6 +186,54 @@ namespace Enterprise.Tests
 				Assert.Contains("MixLogic - Advanced Color Search", titles);
 				Assert.Equal(typeof(frmImportProducts), opened["importProductsToolStripMenuItem_Click"]);
 				Assert.Equal(typeof(frmPrintBarcodes), opened["printBarcodeLabelsToolStripMenuItem_Click"]);
+				// The web page's ids above 100 go to the brand's menu action; with none registered they do nothing.
+				Assert.True(System.Threading.Tasks.Task.Run(() => main.ExecuteWebPageCommand(101)).Wait(5000));
+			}
+		}
+
+		[Fact]
+		public void MainWindow_KeepAliveReachesTheHubFromTheTimersThread()
+		{
+			ProgramDatabase.Start();
+			var hub = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			hub.Start();
+			InventoryManagement.Properties.Settings settings = InventoryManagement.Properties.Settings.Default;
+			settings["LORRETORComHubHostName"] = "localhost";
+			settings["LORRETORComHubPortNumber"] = ((System.Net.IPEndPoint)hub.LocalEndpoint).Port;
+			ConfigurationSettings.ProgramEnvironment.HubGuid = "hub1";
+			string keepAlive = null;
+			// The hub sends the check text back, then answers the keepalive.
+			System.Threading.Tasks.Task.Run(() =>
+			{
+				using (var client = hub.AcceptTcpClient())
+				{
+					var stream = client.GetStream();
+					CommunicatorClient.Common.Write128(stream, CommunicatorClient.Common.Read128(stream));
+					keepAlive = CommunicatorClient.Common.Read128(stream);
+					CommunicatorClient.Common.Write128(stream, "OK");
+				}
+			});
+			// Reports a control touched from another thread, as a debugger run does.
+			Control.CheckForIllegalCrossThreadCalls = true;
+			try
+			{
+				using (var main = new frmMain())
+				{
+					main.Show();
+					var elapsed = System.Threading.Tasks.Task.Run(() => typeof(frmMain).GetMethod("Commtimer_Elapsed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { null, null }));
+					DateTime until = DateTime.Now.AddSeconds(10);
+					while (!elapsed.IsCompleted && DateTime.Now < until)
+						Application.DoEvents();
+					Assert.Equal("hub1\tka", keepAlive);
+					Assert.Equal(Cursors.Default, main.Cursor);
+				}
+			}
+			finally
+			{
+				Control.CheckForIllegalCrossThreadCalls = false;
+				ConfigurationSettings.ProgramEnvironment.HubGuid = null;
+				settings.Reload();
+				hub.Stop();
 			}
 		}
 

@@ -118,6 +118,33 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void AccountPage_StoresNothingUntilThePasswordsMatch_AndEndsItsWorkWhenTheCompanyIsCancelled()
+		{
+			InventoryData.SQLiteServerLayer.CloseConnections();
+			System.IO.File.Delete(System.IO.Path.Combine(ConfigurationSettings.FilesAndFolders.UserDatabaseFolder, "SupplyLogic.db"));
+			InventoryData.InitSupplyLogicDatabase.UpgradeAndInit();
+			using (var form = new InventoryManagement.SetupWizard.frmAccount())
+			{
+				form.Show();
+				Set(form, "uiAccountName", "Shop");
+				Set(form, "uiAccountNumber", "100");
+				Set(form, "uiAccountPassword", "secret");
+				Set(form, "uiRetypePassword", "secrets");
+				Assert.NotEmpty(Click(form, "btnSave_Click"));
+				Assert.True(form.Visible);
+				Assert.Empty(tblAccount.Select(new tblAccount.SelectParams()));
+
+				// The company dialog cancelled: the account is removed and the defaults seeded
+				// before it are stored once the connection closes.
+				Set(form, "uiRetypePassword", "secret");
+				ProgramTests.Answering(() => Click(form, "btnSave_Click"), f => f.Close());
+			}
+			InventoryData.SQLiteServerLayer.CloseConnections();
+			Assert.Empty(tblAccount.Select(new tblAccount.SelectParams()));
+			Assert.NotEmpty(tblJobStatus.Select(new tblJobStatus.SelectParams()));
+		}
+
+		[Fact]
 		public void Login_WrongPasswordIsRefused_RightOneAccepted()
 		{
 			ProgramDatabase.Start();

@@ -203,9 +203,7 @@ namespace InventoryManagement.Data
         {
             get
             {
-                // Settings are read for the session's login company, not for the CompanyId of this
-                // instance.
-                CompanySettings CompanySettings = new CompanySettings(Session.LoginCompany);
+                CompanySettings CompanySettings = new CompanySettings(tblCompany.SelectOne(CompanyId));
 
                 decimal TheEffectiveTaxRate = 0.0M;
 

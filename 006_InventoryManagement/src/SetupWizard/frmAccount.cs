@@ -164,6 +164,28 @@ namespace InventoryManagement.SetupWizard
 				return;
 			}
 			
+			if (uiAccountPassword.TextValue != uiRetypePassword.TextValue)
+			{
+				DialogResult = System.Windows.Forms.DialogResult.None;
+				ShowMessageBox("Confirm Password", "The password you entered in the second field does not match the text of the first field.",
+					"The passwords do not match.  Please try again.", DialogResult.OK, DialogResult.None, DialogResult.None);
+				uiAccountPassword.Focus();
+				return;
+			}
+			if (uiAccountNumber.TextValue.Trim().Length == 0)
+			{
+				DialogResult = System.Windows.Forms.DialogResult.None;
+				ShowMessage_OK_RequiredInformation("You must enter an account number.  Please correct the entry.");
+				uiAccountNumber.Focus();
+				return;
+			}
+			if (uiAccountName.TextValue.Trim().Length == 0)
+			{
+				DialogResult = System.Windows.Forms.DialogResult.None;
+				ShowMessage_OK_RequiredInformation("You must enter an account name.  Please correct the entry.");
+				uiAccountName.Focus();
+				return;
+			}
 			
 			InventoryData.Manager.BeginTransaction();
 
@@ -260,28 +282,6 @@ namespace InventoryManagement.SetupWizard
 				ProductStatuses = InventoryData.Manager.tblProductStatus.Select(new InventoryData.Manager.tblProductStatus.SelectParams());
 			}
 
-			if (uiAccountPassword.TextValue != uiRetypePassword.TextValue)
-			{
-				DialogResult = System.Windows.Forms.DialogResult.None;
-				ShowMessageBox("Confirm Password", "The password you entered in the second field does not match the text of the first field.",
-					"The passwords do not match.  Please try again.", DialogResult.OK, DialogResult.None, DialogResult.None);
-				uiAccountPassword.Focus();
-				return;
-			}
-			if (uiAccountNumber.TextValue.Trim().Length == 0)
-			{
-				DialogResult = System.Windows.Forms.DialogResult.None;
-				ShowMessage_OK_RequiredInformation("You must enter an account number.  Please correct the entry.");
-				uiAccountNumber.Focus();
-				return;
-			}
-			if (uiAccountName.TextValue.Trim().Length == 0)
-			{
-				DialogResult = System.Windows.Forms.DialogResult.None;
-				ShowMessage_OK_RequiredInformation("You must enter an account name.  Please correct the entry.");
-				uiAccountName.Focus();
-				return;
-			}
             // Create a PrimaryCompany
 			
             InventoryData.Manager.tblCompany pC = new InventoryData.Manager.tblCompany();
@@ -291,6 +291,8 @@ namespace InventoryManagement.SetupWizard
 			frmCompanyInformation frmCompInfo = new frmCompanyInformation(pC);
 			if (frmCompInfo.ShowDialog(this) != DialogResult.OK)
 			{
+				InventoryData.Manager.tblAccount.Delete(account.AccountId);
+				InventoryData.Manager.EndTransaction();
 				DialogResult = System.Windows.Forms.DialogResult.Cancel;
 				Close();
 				return;
@@ -331,7 +333,6 @@ namespace InventoryManagement.SetupWizard
 			InventoryData.Manager.tblVendor vendor = new InventoryData.Manager.tblVendor();
 			vendor.fVendorName = "Local";
 			vendor.fkCreatedByAccount = account;
-			vendor.Commit();
 			InventoryData.Manager.tblContactInformation ciVendor = new InventoryData.Manager.tblContactInformation();
 			ciVendor.fkCreatedByAccount = account;
 			ciVendor.fContactLastName = "Vendor";
@@ -352,6 +353,7 @@ namespace InventoryManagement.SetupWizard
                     
             }
 			
+			vendor.Commit();
 			ciVendor.Commit();
 
 			InventoryData.Manager.tblVendorContact venCon = new InventoryData.Manager.tblVendorContact();
