@@ -179,7 +179,8 @@ namespace Enterprise.Tests
 				foreach (string handler in new[] { "checkForUpdateToolStripMenuItem_Click", "btnLORRETORLogic_Click", "ybAdvancedColorSearch_Click", "importProductsToolStripMenuItem_Click", "printBarcodeLabelsToolStripMenuItem_Click" })
 				{
 					var method = typeof(frmMain).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
-					opened[handler] = Answering(() => method.Invoke(main, new object[] { null, EventArgs.Empty }), f => { titles.Add(f.Text); f.Close(); }).FirstOrDefault();
+					// The update check closes its own window once its thread has reported back.
+					opened[handler] = Answering(() => method.Invoke(main, new object[] { null, EventArgs.Empty }), f => { titles.Add(f.Text); if (!(f is frmCheckForUpdate)) f.Close(); }).FirstOrDefault();
 				}
 				Assert.Equal(typeof(frmCheckForUpdate), opened["checkForUpdateToolStripMenuItem_Click"]);
 				Assert.Equal(typeof(frmLORRETORTrial), opened["btnLORRETORLogic_Click"]);
